@@ -1,0 +1,10 @@
+namespace Weltedex.CRS_NET
+{
+    /// <summary>
+    /// Holds the file used for a signature.
+    /// </summary>
+    public struct SignatureData
+    {
+        public string SignatureFile;
+    }
+}
