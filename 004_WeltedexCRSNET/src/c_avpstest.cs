@@ -1,9 +1,5 @@
 using System;
 using System.Windows.Forms;
-using You;
-using Reporter;
-using Customer;
-using ActionLog;
 
 namespace Weltedex.CRS_NET
 {

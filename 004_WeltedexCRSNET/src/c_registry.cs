@@ -3,9 +3,9 @@ using System.Windows.Forms;
 using System.Drawing;
 using System.Data;
 using System.IO;
-using NationalInstruments.UI;
-using NationalInstruments.UI.WindowsForms;
 using Microsoft.Win32;
+using System.Collections.Generic;
+using Weltedex.CRS_NET.Classes;
 
 namespace Weltedex.CRS_NET
 {
@@ -51,6 +51,17 @@ namespace Weltedex.CRS_NET
         public static string shortDateString;
         public static bool enableBothStandards;
         public static int APIuseFirstFlowMeterToDNsize;
+        public static string pressureDisplayUnit, distanceDisplayUnit, temperatureDisplayUnit;
+        public static string roundingPressure, roundingFlow, roundingTemperature, rounding4, roundingDistance, roundingCoefficient;
+        public static string leakCoefficientType;
+        public static int comPortShutoff, ComBaudrate, blnInspectorMode, reducerWaitSeconds;
+        public static float pumpTurnOnSwitch, stopPressureIncreasementSecurity;
+        public static c_enum.UsedTransducerStorageFormat usedTransducerStorageFormat;
+        public static List<ClampingSystem> ClampingSystems = new List<ClampingSystem>();
+        public static List<Sensor> Sensors = new List<Sensor>();
+        public static List<Output> Outputs = new List<Output>();
+        public static List<CounterSensor> CounterSensor = new List<CounterSensor>();
+        public static List<DAQModules> DAQModules = new List<DAQModules>();
 
         //Initialize the Registry Data
 
@@ -160,6 +171,24 @@ namespace Weltedex.CRS_NET
             // 400 fits.
             APIuseFirstFlowMeterToDNsize = Convert.ToInt16(ReadSetting("APIuseFirstFlowMeterToDNsize"));
 
+            pressureDisplayUnit = ReadSetting("pressureDisplayUnit").ToString();
+            distanceDisplayUnit = ReadSetting("distanceDisplayUnit").ToString();
+            temperatureDisplayUnit = ReadSetting("temperatureDisplayUnit").ToString();
+            roundingPressure = ReadSetting("roundingPressure").ToString();
+            roundingFlow = ReadSetting("roundingFlow").ToString();
+            roundingTemperature = ReadSetting("roundingTemperature").ToString();
+            rounding4 = ReadSetting("rounding4").ToString();
+            roundingDistance = ReadSetting("roundingDistance").ToString();
+            roundingCoefficient = ReadSetting("roundingCoefficient").ToString();
+            leakCoefficientType = ReadSetting("leakCoefficientType").ToString();
+            comPortShutoff = Convert.ToInt32(ReadSetting("comPortShutoff"));
+            ComBaudrate = Convert.ToInt32(ReadSetting("ComBaudrate"));
+            blnInspectorMode = Convert.ToInt32(ReadSetting("blnInspectorMode"));
+            reducerWaitSeconds = Convert.ToInt32(ReadSetting("reducerWaitSeconds"));
+            pumpTurnOnSwitch = Convert.ToSingle(ReadSetting("pumpTurnOnSwitch"), System.Globalization.CultureInfo.InvariantCulture);
+            stopPressureIncreasementSecurity = Convert.ToSingle(ReadSetting("stopPressureIncreasementSecurity"), System.Globalization.CultureInfo.InvariantCulture);
+            usedTransducerStorageFormat = (c_enum.UsedTransducerStorageFormat)Enum.Parse(typeof(c_enum.UsedTransducerStorageFormat), ReadSetting("usedTransducerStorageFormat").ToString());
+
             #endregion
         }
 
@@ -258,6 +287,23 @@ namespace Weltedex.CRS_NET
             CreateSetting("softwareExpirationDateEnc", c_encryption.Encrypt(c_general.softwareExpirationDate.ToString()), true);
             CreateSetting("enableBothStandards", "1", true);
             CreateSetting("APIuseFirstFlowMeterToDNsize", "400", true);
+            CreateSetting("pressureDisplayUnit", "bar", true);
+            CreateSetting("distanceDisplayUnit", "mm", true);
+            CreateSetting("temperatureDisplayUnit", "C", true);
+            CreateSetting("roundingPressure", "0.00", true);
+            CreateSetting("roundingFlow", "0.0", true);
+            CreateSetting("roundingTemperature", "0.0", true);
+            CreateSetting("rounding4", "0.0", true);
+            CreateSetting("roundingDistance", "0.00", true);
+            CreateSetting("roundingCoefficient", "0.000", true);
+            CreateSetting("leakCoefficientType", "Cv", true);
+            CreateSetting("comPortShutoff", "1", true);
+            CreateSetting("ComBaudrate", "9600", true);
+            CreateSetting("blnInspectorMode", "0", true);
+            CreateSetting("reducerWaitSeconds", "5", true);
+            CreateSetting("pumpTurnOnSwitch", "10", true);
+            CreateSetting("stopPressureIncreasementSecurity", "95", true);
+            CreateSetting("usedTransducerStorageFormat", Enum.GetName(typeof(c_enum.UsedTransducerStorageFormat), c_enum.UsedTransducerStorageFormat.Serial_Range_Date), true);
         }
 
         /// <summary>

@@ -1,8 +1,4 @@
 using System.Windows.Forms;
-using You;
-using Reporter;
-using Customer;
-using ActionLog;
 
 namespace Weltedex.CRS_NET
 {

@@ -4,9 +4,6 @@ using System.Windows.Forms; // for Messagebox.Show
 using System.Collections.Specialized; // HybridDictionary etc.
 using System.Collections; // Hashtable etc.
 using System.ServiceProcess;
-using NationalInstruments.UI;
-using NationalInstruments.UI.WindowsForms;
-using ActionLog;
 
 namespace Weltedex.CRS_NET
 {

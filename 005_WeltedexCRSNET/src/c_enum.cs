@@ -196,6 +196,15 @@ namespace Weltedex.CRS_NET
             Custom = 2
         }
 
+        public enum TestType
+        {
+            SP_overdruk,
+            SP_onderdruk,
+            STT_overdruk,
+            STT_onderdruk,
+            Afpers
+        }
+
         public enum UsedTransducerStorageFormat
         {
             Serial = 0,

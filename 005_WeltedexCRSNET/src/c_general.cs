@@ -86,6 +86,7 @@ namespace Weltedex.CRS_NET
         public static string strNonDSN2 = "";
         public static bool blnDemoVersion = false;
         public static bool blnRestrictConstruction = false;
+        public static string strValveType = "";
         public static string strValveId = "";
         public static string strCRS05 = "";
         public static string strCRS06 = "";
@@ -117,10 +118,10 @@ namespace Weltedex.CRS_NET
         /// </summary>
         public static void AdjustStandardGUI(Form form1) {
             if (form1.Name == "form_intro") {
-                form1.BackgroundImage = Bitmap.FromFile(Directory.GetCurrentDirectory() + @"\images\CRS_intro_background_2010.jpg");
+                form1.BackgroundImage = Bitmap.FromFile(Path.Combine(Directory.GetCurrentDirectory(), "images", "CRS_intro_background_2010.jpg"));
             }
             else {
-                form1.BackgroundImage = Bitmap.FromFile(Directory.GetCurrentDirectory() + @"\images\CRS_background_2010.jpg");
+                form1.BackgroundImage = Bitmap.FromFile(Path.Combine(Directory.GetCurrentDirectory(), "images", "CRS_background_2010.jpg"));
             }
             c_language.SetLanguageTexts(form1.Name, form1);
         }

@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using Weltedex.CRS_NET.Classes;
-using Weltedex.CRS_NET.Functions.SSP_Metric;
 using System.IO.Ports;
 using System.Windows.Forms;
 
@@ -21,6 +20,8 @@ namespace Weltedex.CRS_NET
         public static c_enum.ControlValveRegulatorSelection ControlValveRegulatorSelection;
         public static c_enum.SafetySeatLeakageType SafetySeatLeakageType;
         public static c_enum.ValveType ValveType { get; set; }
+        public static c_enum.TestType myTestType;
+        public static int intTestType;
 
         public static Sensor FlowSensorToUse;
         public static Sensor PressureSensorToUse;

@@ -58,7 +58,7 @@ namespace Weltedex.CRS_NET.Classes
         {
             switch (s.Name)
             {
-                case c_enum.BasicParameters.VTControlValvesUseManualSetting:
+                case c_enum.BasicParameters.ControlValvesAnalogFlowmeters:
                     c_general.blnVTControlValvesAnalogFlowmeters = true;
                     break;
             }

@@ -1,0 +1,40 @@
+using System.Linq;
+using System.Windows.Forms;
+using Microsoft.Win32;
+using Weltedex.CRS_NET;
+using Xunit;
+
+namespace WeltedexCRSNET.Tests
+{
+    /// <summary>
+    /// Starts the program as Main does, on a registry key written anew, so that the databases are
+    /// those beside the tests.
+    /// </summary>
+    public class ProgramFixture
+    {
+        public ProgramFixture()
+        {
+            Registry.LocalMachine.OpenSubKey("Software", true).DeleteSubKeyTree("CRS." + c_registry.versionNo + "." + c_registry.orderNo, false);
+            Program.Start();
+        }
+    }
+
+    [CollectionDefinition("Program")]
+    public class ProgramCollection : ICollectionFixture<ProgramFixture> { }
+
+    [Collection("Program")]
+    public class StartTests
+    {
+        [Fact]
+        public void StartShowsMainMenuInMainWindow()
+        {
+            form_mdiparent main = new form_mdiparent();
+            main.Show();
+            Application.DoEvents();
+            Form child = main.MdiChildren.Single();
+            Assert.IsType<form_mainmenu>(child);
+            Assert.True(child.Visible);
+            main.Close();
+        }
+    }
+}
