@@ -203,6 +203,12 @@ namespace Weltedex.CRS_NET
                 case "nl/hr":
                     floatReturn = floatValue / 60;
                     break;
+                case "sccm":
+                    floatReturn = floatValue / 1000;
+                    break;
+                case "scmh":
+                    floatReturn = floatValue * 16.670F;
+                    break;
             }
 
             return floatReturn;
@@ -227,6 +233,12 @@ namespace Weltedex.CRS_NET
                     break;
                 case "nl/hr":
                     floatReturn = floatValue * 60;
+                    break;
+                case "sccm":
+                    floatReturn = floatValue * 1000;
+                    break;
+                case "scmh":
+                    floatReturn = floatValue / 16.670F;
                     break;
             }
 
