@@ -30,6 +30,15 @@ namespace Weltedex.ReportGenerator
         ValveData = 3,
         Graph = 4,
         Certificate = 5,
-        Signature = 6
+        Signature = 6,
+        /// <summary>
+        /// The names under which the persistor reads the stored codes 0 to 5.
+        /// </summary>
+        PrintableItemText = 0,
+        PrintableItemLabel = 1,
+        PrintableItemRectangle = 2,
+        PrintableItemLine = 3,
+        PrintableItemImage = 4,
+        PrintableItemDataField = 5
     }
 }

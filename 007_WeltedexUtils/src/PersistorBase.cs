@@ -64,13 +64,16 @@ namespace Weltedex.Utils
 
         public abstract object Load(PersistorCriteriaBase criteria);
 
-        public abstract object LoadAll(PersistorCriteriaBase criteria);
+        /// <summary>
+        /// A persistor that does not support one of these leaves it as it is here.
+        /// </summary>
+        public virtual object LoadAll(PersistorCriteriaBase criteria) { throw new NotSupportedException(); }
 
-        public abstract int Update(object updatedData);
+        public virtual int Update(object updatedData) { throw new NotSupportedException(); }
 
-        public abstract object Insert(object insertedData);
+        public virtual object Insert(object insertedData) { throw new NotSupportedException(); }
 
-        public abstract int Delete(object deletedData);
+        public virtual int Delete(object deletedData) { throw new NotSupportedException(); }
     }
 
     public abstract class PersistorCriteriaBase

@@ -36,5 +36,22 @@ namespace WeltedexCRSNET.Tests
             Assert.True(child.Visible);
             main.Close();
         }
+
+        [Fact]
+        public void ScreensShowTheTextsOfTheChosenLanguage()
+        {
+            c_registry.language = c_enum.Language.dutch;
+            try
+            {
+                form_mainmenu menu = new form_mainmenu();
+                Assert.Equal("Hoofdmenu", c_general.FindControl("lblTitle", menu).Text);
+                Assert.Equal("Afsluiten", c_general.FindControl("btnExit", menu).Text);
+                Assert.Equal("bellen/min.", c_language.GetSingleTranslation("bubbles/min."));
+            }
+            finally
+            {
+                c_registry.language = c_enum.Language.reference;
+            }
+        }
     }
 }
