@@ -36,3 +36,9 @@ INSERT INTO t_reportitem (report_id, printable_item_id, position_x, position_y, 
  (1, 5, 50, 190, 20, 300, 'Tahoma', 0, 0, 0, 0, 10, NULL),
  (2, 1, 50, 50, 20, 200, 'Tahoma', 0, 0, 0, 0, 10, NULL), (2, 2, 50, 80, 20, 200, 'Tahoma', 0, 0, 0, 0, 10, NULL),
  (2, 3, 50, 120, 20, 300, 'Tahoma', 0, 0, 0, 0, 10, NULL);
+
+INSERT INTO t_valve (id, name, t_valvetype_id) VALUES (1, 'PV-001', 4);
+INSERT INTO t_join_valve_valveattribute (t_valve_id, t_valveattribute_id, value) VALUES (1, 1, 'PV-001'), (1, 2, '0.05'), (1, 3, '0.06'), (1, 4, '-0.003'), (1, 5, 'Example'), (1, 6, 'Weight'), (1, 7, 'SN-1');
+INSERT INTO t_certificate (id, nr, t_report_id, testdate) VALUES (1, 1, 1, '2026-01-15 09:00:00');
+INSERT INTO t_test (id, t_certificate_id, t_valve_id) VALUES (1, 1, 1);
+INSERT INTO t_join_test_resultattribute (t_test_id, t_resultattribute_id, value) VALUES (1, 1, '0.05'), (1, 2, 'Passed'), (1, 6, ' '), (1, 7, 'Inspector');

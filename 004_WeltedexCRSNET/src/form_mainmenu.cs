@@ -11,6 +11,7 @@ namespace Weltedex.CRS_NET
 	public class form_mainmenu : BaseForm
 	{
 		private System.Windows.Forms.Label lblTitle;
+		private CRS_Button btnValveManagement;
 		private CRS_Button btnExit;
 		/// <summary>
 		/// Required designer variable.
@@ -45,6 +46,7 @@ namespace Weltedex.CRS_NET
 		private void InitializeComponent()
 		{
 			this.lblTitle = new System.Windows.Forms.Label();
+			this.btnValveManagement = new CRS_Button();
 			this.btnExit = new CRS_Button();
 			this.SuspendLayout();
 			// 
@@ -60,6 +62,16 @@ namespace Weltedex.CRS_NET
 			this.lblTitle.Text = "Main menu";
 			this.lblTitle.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
 			// 
+			// btnValveManagement
+			// 
+			this.btnValveManagement.DisplayFocusCues = false;
+			this.btnValveManagement.Location = new System.Drawing.Point(381, 120);
+			this.btnValveManagement.Name = "btnValveManagement";
+			this.btnValveManagement.Size = new System.Drawing.Size(258, 50);
+			this.btnValveManagement.TabIndex = 1;
+			this.btnValveManagement.Text = "Valve management";
+			this.btnValveManagement.Click += new System.EventHandler(this.btnValveManagement_Click);
+			// 
 			// btnExit
 			// 
 			this.btnExit.DisplayFocusCues = false;
@@ -74,6 +86,7 @@ namespace Weltedex.CRS_NET
 			// 
 			this.BackColor = System.Drawing.Color.LightGray;
 			this.ClientSize = new System.Drawing.Size(1020, 762);
+			this.Controls.Add(this.btnValveManagement);
 			this.Controls.Add(this.btnExit);
 			this.Controls.Add(this.lblTitle);
 			this.Font = new System.Drawing.Font("Tahoma", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((System.Byte)(0)));
@@ -85,6 +98,14 @@ namespace Weltedex.CRS_NET
 		private void InitSettings()
 		{
 			c_general.AdjustStandardGUI(this);
+		}
+
+		private void btnValveManagement_Click(object sender, System.EventArgs e)
+		{
+			form_valvemanagement valvemanagement = new form_valvemanagement();
+			valvemanagement.MdiParent = this.MdiParent;
+			valvemanagement.Show();
+			this.Close();
 		}
 
 		private void btnExit_Click(object sender, System.EventArgs e)

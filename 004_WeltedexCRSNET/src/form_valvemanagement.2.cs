@@ -1,8 +1,6 @@
 using System;
 using System.Drawing;
 using System.Windows.Forms;
-using ACT;
-using Customer;
 
 namespace Weltedex.CRS_NET
 {

@@ -3,9 +3,8 @@ using System.Windows.Forms;
 using System.Data.OleDb;
 using System.Collections;
 using Weltedex.Utils;
-using Weltedex.ReportGenerator.ReportCriteria;
+using static Weltedex.ReportGenerator.ReportCriteria;
 using Weltedex.CRS_NET.Persistors;
-using Customer;
 
 namespace Weltedex.CRS_NET
 {

@@ -1,8 +1,6 @@
 using System.ComponentModel;
 using System.Windows.Forms;
 using System.Data.OleDb;
-using Utils;
-using Reports;
 
 namespace Weltedex.CRS_NET
 {

@@ -8,14 +8,19 @@ namespace WeltedexCRSNET.Tests
 {
     /// <summary>
     /// Starts the program as Main does, on a registry key written anew, so that the databases are
-    /// those beside the tests.
+    /// those beside the tests; the key goes again afterwards.
     /// </summary>
-    public class ProgramFixture
+    public class ProgramFixture : System.IDisposable
     {
         public ProgramFixture()
         {
-            Registry.LocalMachine.OpenSubKey("Software", true).DeleteSubKeyTree("CRS." + c_registry.versionNo + "." + c_registry.orderNo, false);
+            Dispose();
             Program.Start();
+        }
+
+        public void Dispose()
+        {
+            Registry.LocalMachine.OpenSubKey("Software", true).DeleteSubKeyTree("CRS." + c_registry.versionNo + "." + c_registry.orderNo, false);
         }
     }
 
