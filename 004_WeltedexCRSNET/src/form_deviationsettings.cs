@@ -55,7 +55,7 @@ namespace Weltedex.CRS_NET
 			this.lblBalk4 = new System.Windows.Forms.Label();
 			this.lblBalk3 = new System.Windows.Forms.Label();
 			this.lblTitle = new System.Windows.Forms.Label();
-			this.btnSaveSettings = new Weltedex.CRS_Button();
+			this.btnSaveSettings = new Weltedex.CRS_NET.CRS_Button();
 			this.groupBoxDeviations = new System.Windows.Forms.GroupBox();
 			this.label3 = new System.Windows.Forms.Label();
 			this.labelSetPressure = new System.Windows.Forms.Label();
@@ -68,7 +68,7 @@ namespace Weltedex.CRS_NET
 			this.txtDeviation02 = new System.Windows.Forms.TextBox();
 			this.lblADBSP1 = new System.Windows.Forms.Label();
 			this.panelButtonBack = new System.Windows.Forms.Panel();
-			this.btnBack = new Weltedex.CRS_Button();
+			this.btnBack = new Weltedex.CRS_NET.CRS_Button();
 			this.groupBoxDeviations.SuspendLayout();
 			this.panelButtonBack.SuspendLayout();
 			this.SuspendLayout();
@@ -320,7 +320,7 @@ namespace Weltedex.CRS_NET
 
 		private void InitSettings()
 		{
-			Utils.c_general.AdjustStandardGUI(this);
+			c_general.AdjustStandardGUI(this);
 
 			string strIndex;
 			for (int i = 0; i < c_registry.strArrayDeviations.Length; i++)
@@ -334,7 +334,7 @@ namespace Weltedex.CRS_NET
 				// The leakage value (index 3) is stored in liters per minute but shown in sccm,
 				// rounded with rounding3; SaveSettings converts it back.
 				if (i == 3)
-					txtDeviation03.Text = c_category.ConvertFromLiterPerMinute("sccm", Convert.ToSingle(c_registry.strArrayDeviations[i])).ToString(Utils.c_registry.rounding3);
+					txtDeviation03.Text = c_category.ConvertFromLiterPerMinute("sccm", Convert.ToSingle(c_registry.strArrayDeviations[i])).ToString(c_registry.rounding3);
 				else
 					c_general.FindControl("txtDeviation" + strIndex, groupBoxDeviations).Text = c_registry.strArrayDeviations[i];
 			}

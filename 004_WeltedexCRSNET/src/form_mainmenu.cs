@@ -12,6 +12,7 @@ namespace Weltedex.CRS_NET
 	{
 		private System.Windows.Forms.Label lblTitle;
 		private CRS_Button btnValveManagement;
+		private CRS_Button btnSettings;
 		private CRS_Button btnExit;
 		/// <summary>
 		/// Required designer variable.
@@ -47,6 +48,7 @@ namespace Weltedex.CRS_NET
 		{
 			this.lblTitle = new System.Windows.Forms.Label();
 			this.btnValveManagement = new CRS_Button();
+			this.btnSettings = new CRS_Button();
 			this.btnExit = new CRS_Button();
 			this.SuspendLayout();
 			// 
@@ -72,6 +74,16 @@ namespace Weltedex.CRS_NET
 			this.btnValveManagement.Text = "Valve management";
 			this.btnValveManagement.Click += new System.EventHandler(this.btnValveManagement_Click);
 			// 
+			// btnSettings
+			// 
+			this.btnSettings.DisplayFocusCues = false;
+			this.btnSettings.Location = new System.Drawing.Point(381, 600);
+			this.btnSettings.Name = "btnSettings";
+			this.btnSettings.Size = new System.Drawing.Size(258, 50);
+			this.btnSettings.TabIndex = 1011;
+			this.btnSettings.Text = "Settings";
+			this.btnSettings.Click += new System.EventHandler(this.btnSettings_Click);
+			// 
 			// btnExit
 			// 
 			this.btnExit.DisplayFocusCues = false;
@@ -87,6 +99,7 @@ namespace Weltedex.CRS_NET
 			this.BackColor = System.Drawing.Color.LightGray;
 			this.ClientSize = new System.Drawing.Size(1020, 762);
 			this.Controls.Add(this.btnValveManagement);
+			this.Controls.Add(this.btnSettings);
 			this.Controls.Add(this.btnExit);
 			this.Controls.Add(this.lblTitle);
 			this.Font = new System.Drawing.Font("Tahoma", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((System.Byte)(0)));
@@ -105,6 +118,14 @@ namespace Weltedex.CRS_NET
 			form_valvemanagement valvemanagement = new form_valvemanagement();
 			valvemanagement.MdiParent = this.MdiParent;
 			valvemanagement.Show();
+			this.Close();
+		}
+
+		private void btnSettings_Click(object sender, System.EventArgs e)
+		{
+			form_settingsmenu settingsmenu = new form_settingsmenu();
+			settingsmenu.MdiParent = this.MdiParent;
+			settingsmenu.Show();
 			this.Close();
 		}
 

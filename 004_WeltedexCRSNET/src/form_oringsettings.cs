@@ -3,7 +3,6 @@ using System.Drawing;
 using System.ComponentModel;
 using System.Windows.Forms;
 using System.Data.OleDb;
-using NationalInstruments.UI;
 
 using Weltedex;
 using Weltedex.CRS_NET;
