@@ -20,9 +20,7 @@ namespace Weltedex.ReportGenerator
 			{
 				FileInfo info = new FileInfo(System.Windows.Forms.Application.ExecutablePath);
 				String directory = info.DirectoryName;
-				// Adds a separator only when the directory does not already end in a backslash, so
-				// the path never gets a doubled one.
-				directory = String.Format("{0}{1}{2}", directory, directory.EndsWith("\\")?"":"\\", "images\\invalidimage.jpg");
+				directory = Path.Combine(directory, "images", "invalidimage.jpg");
                 return new Bitmap(directory);
 			}
 

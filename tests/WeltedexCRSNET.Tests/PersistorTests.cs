@@ -23,13 +23,26 @@ namespace WeltedexCRSNET.Tests
         /// </summary>
         public static void AnsweringMessageBoxes(Action action)
         {
+            Answering(action, form => form.GetType().Name.Contains("MessageBox"));
+        }
+
+        /// <summary>
+        /// Runs an action that shows a dialog of its own, and closes it as a user would.
+        /// </summary>
+        public static void AnsweringDialogs(Action action)
+        {
+            Answering(action, form => form.Modal);
+        }
+
+        private static void Answering(Action action, Func<Form, bool> isDialog)
+        {
             Timer timer = new Timer();
             timer.Interval = 200;
             timer.Tick += (o, e) =>
             {
                 foreach (Form form in Application.OpenForms.Cast<Form>().ToArray())
                 {
-                    if (form.GetType().Name.Contains("MessageBox")) form.Close();
+                    if (isDialog(form)) form.Close();
                 }
             };
             timer.Start();
