@@ -2923,6 +2923,24 @@ namespace Weltedex.CRS_NET
 			return RequestReportId(reports);
 		}
 
+		/// <summary>
+		/// A single template of the valve type is taken as it is; otherwise the user picks one.
+		/// Further pages ("Name_2", ...) do not count as templates.
+		/// </summary>
+		private int RequestReportId(ArrayList reports)
+		{
+			ArrayList templates = new ArrayList();
+			foreach (Weltedex.ReportGenerator.ReportData report in reports)
+			{
+				if (report.Name.IndexOf("_") == -1) templates.Add(report);
+			}
+			if (templates.Count == 1)
+			{
+				return ((Weltedex.ReportGenerator.ReportData)templates[0]).Id;
+			}
+			return CollectReport(reports);
+		}
+
 		private void CloseExternalForm(object sender, EventArgs e)
 		{
 			if(sender is System.Windows.Forms.Form)

@@ -423,6 +423,40 @@ namespace Weltedex.CRS_NET
       CloseForm();
     }
 
+    /// <summary>
+    /// After the user confirms, the selected template goes, with its further pages and the items
+    /// placed on them.
+    /// </summary>
+    private void btnDelete_Click(object sender, System.EventArgs e)
+    {
+      ReportData report = (ReportData)this.lbReports.SelectedItem;
+      if (MessageBox.Show(_DeleteAreYouSure.Text, _Warning.Text, MessageBoxButtons.YesNo, MessageBoxIcon.Warning) != DialogResult.Yes)
+      {
+        return;
+      }
+      string pageName = report.Name;
+      int pageId = report.Id;
+      while (pageId != -1)
+      {
+        ReportItems reportItems = new ReportItems();
+        reportItems.ReportId = pageId;
+        new Persistors.ReportItemsPersistor().Delete(reportItems);
+        new Persistors.ReportPersistor().Delete(new ReportData(pageId, pageName, report.TestTypeId));
+        pageId = GetNextPageId(pageName);
+        if (pageId != -1) pageName = GetReportName(pageId);
+      }
+      lbReports.Items.Remove(report);
+    }
+
+    private string GetReportName(int reportId)
+    {
+      foreach (ReportData reportData in allReports)
+      {
+        if (reportData.Id == reportId) return reportData.Name;
+      }
+      return String.Empty;
+    }
+
     private void lbReports_SelectedIndexChanged(object sender, EventArgs e)
     {
       this.btnSelect.Enabled = this.btnDelete.Enabled = this.lbReports.SelectedIndex > -1;

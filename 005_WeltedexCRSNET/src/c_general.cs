@@ -87,6 +87,7 @@ namespace Weltedex.CRS_NET
         public static bool blnDemoVersion = false;
         public static bool blnRestrictConstruction = false;
         public static string strValveType = "";
+        public static string strUserFullName = "";
         public static int userLevel;
         public static string strValveId = "";
         public static string strCRS05 = "";

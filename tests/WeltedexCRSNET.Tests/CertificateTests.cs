@@ -67,3 +67,75 @@ namespace WeltedexCRSNET.Tests
         }
     }
 }
+
+namespace WeltedexCRSNET.Tests
+{
+    /// <summary>
+    /// Completing the certificate of a pressure-drop measurement test.
+    /// </summary>
+    [Collection("Program")]
+    public class CertificateCompletionTests
+    {
+        [Fact]
+        public void CompletedCertificateIsSavedWithItsValveAndResults()
+        {
+            c_general.strValveType = "99";
+            c_general.strValveId = "0";
+            c_test.floatSetPressure = 2.5f;
+            c_pressuredropmeasurementtest.Reset();
+            c_pressuredropmeasurementtest.p_startingpressure = 2.4f;
+            c_pressuredropmeasurementtest.p_endingpressure = 2.3f;
+            c_pressuredropmeasurementtest.p_totalpressuredrop = 0.1f;
+            c_pressuredropmeasurementtest.t_totaltesttime = 65f;
+            long certificates = ValveManagementTests.Count("select count(*) from t_certificate");
+
+            form_certificatecompletionmeasurementtest form = new form_certificatecompletionmeasurementtest();
+            form.Show();
+            System.Windows.Forms.Panel panel = ValveManagementTests.Field<System.Windows.Forms.Panel>(form, "panelCertificate");
+            Assert.Equal("1:05", c_general.FindControl("r2" + 4, panel).Text);
+            c_general.FindControlOnTag("vaid1", panel).Text = "PDM-CERT";
+            c_general.FindControlOnTag("raid6", panel).Text = "Tight";
+            ValveManagementTests.Click(form, "btnSaveCertificate_Click");
+            form.Close();
+
+            Assert.Equal(certificates + 1, ValveManagementTests.Count("select count(*) from t_certificate"));
+            long valve = ValveManagementTests.Count("select id from t_valve where name = 'PDM-CERT'");
+            Assert.Equal(99L, ValveManagementTests.Count("select t_valvetype_id from t_valve where id = " + valve));
+            Assert.Equal("2.5", ValveManagementTests.Scalar("select value from t_join_valve_valveattribute where t_valveattribute_id = 2 and t_valve_id = " + valve));
+            long test = ValveManagementTests.Count("select id from t_test where t_valve_id = " + valve);
+            Assert.Equal(2L, ValveManagementTests.Count("select t_report_id from t_certificate where id = (select t_certificate_id from t_test where id = " + test + ")"));
+            Assert.Equal("2.4", ValveManagementTests.Scalar("select value from t_join_test_resultattribute where t_resultattribute_id = 3 and t_test_id = " + test));
+            Assert.Equal("Tight", ValveManagementTests.Scalar("select value from t_join_test_resultattribute where t_resultattribute_id = 6 and t_test_id = " + test));
+        }
+    }
+}
+
+namespace WeltedexCRSNET.Tests
+{
+    /// <summary>
+    /// The certificate template dialog.
+    /// </summary>
+    [Collection("Program")]
+    public class CertificateTemplateTests
+    {
+        [Fact]
+        public void DeletedTemplateTakesItsPagesAndItemsAlong()
+        {
+            Weltedex.CRS_NET.Persistors.ReportPersistor reports = new Weltedex.CRS_NET.Persistors.ReportPersistor();
+            int first = (int)reports.Insert(new Weltedex.ReportGenerator.ReportData(0, "Doomed", 4));
+            int second = (int)reports.Insert(new Weltedex.ReportGenerator.ReportData(0, "Doomed_2", 4));
+            ValveManagementTests.Scalar("insert into t_reportitem (report_id, printable_item_id, position_x, position_y, height, width, font_name, font_bold, font_italic, font_underline, font_strikeout, font_size) values (" + second + ", 1, 0, 0, 10, 10, 'Tahoma', 0, 0, 0, 0, 9)");
+            System.Collections.ArrayList all = (System.Collections.ArrayList)new Weltedex.CRS_NET.Persistors.ReportPersistor().Load(new Weltedex.ReportGenerator.ReportCriteria.ReportCriteriaByTestTypeId(4));
+
+            form_selectcertificatetemplate form = new form_selectcertificatetemplate(all);
+            System.Windows.Forms.ListBox list = ValveManagementTests.Field<System.Windows.Forms.ListBox>(form, "lbReports");
+            Assert.DoesNotContain(list.Items.Cast<Weltedex.ReportGenerator.ReportData>(), r => r.Name == "Doomed_2");
+            list.SelectedItem = list.Items.Cast<Weltedex.ReportGenerator.ReportData>().Single(r => r.Name == "Doomed");
+            PersistorTests.AnsweringMessageBoxes(() => ValveManagementTests.Click(form, "btnDelete_Click"));
+            Assert.Equal(0L, ValveManagementTests.Count("select count(*) from t_report where id in (" + first + ", " + second + ")"));
+            Assert.Equal(0L, ValveManagementTests.Count("select count(*) from t_reportitem where report_id = " + second));
+            Assert.DoesNotContain(list.Items.Cast<Weltedex.ReportGenerator.ReportData>(), r => r.Name == "Doomed");
+            form.Dispose();
+        }
+    }
+}

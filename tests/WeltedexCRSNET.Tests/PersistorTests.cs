@@ -19,7 +19,8 @@ namespace WeltedexCRSNET.Tests
     public class PersistorTests
     {
         /// <summary>
-        /// Runs an action that shows a message box, and answers the box as a user would.
+        /// Runs an action that shows a message box, and answers the box as a user would: Yes where
+        /// it asks, else it is closed.
         /// </summary>
         public static void AnsweringMessageBoxes(Action action)
         {
@@ -42,7 +43,10 @@ namespace WeltedexCRSNET.Tests
             {
                 foreach (Form form in Application.OpenForms.Cast<Form>().ToArray())
                 {
-                    if (isDialog(form)) form.Close();
+                    if (!isDialog(form)) continue;
+                    Button yes = form.Controls.OfType<Button>().FirstOrDefault(b => b.Text.Contains("Yes"));
+                    if (yes != null) yes.PerformClick();
+                    else form.Close();
                 }
             };
             timer.Start();
@@ -135,8 +139,8 @@ namespace WeltedexCRSNET.Tests
             Assert.True(all.Contains(5));
             HybridDictionary other = (HybridDictionary)new PrintableItemPersistor().Load(new PrintableItemCriteria.PrintableItemCriteriaByTestType(99));
             Assert.False(other.Contains(5));
-            HybridDictionary onReport = (HybridDictionary)new PrintableItemPersistor().Load(new PrintableItemCriteria.PrintableItemCriteriaByReportAndTestType(2, 99));
-            Assert.Equal(new[] { 1, 2, 3 }, onReport.Keys.Cast<int>().OrderBy(k => k).ToArray());
+            HybridDictionary onReport = (HybridDictionary)new PrintableItemPersistor().Load(new PrintableItemCriteria.PrintableItemCriteriaByReportAndTestType(2, 4));
+            Assert.Equal(new[] { 1, 2, 3, 4, 11, 12 }, onReport.Keys.Cast<int>().OrderBy(k => k).ToArray());
         }
     }
 }

@@ -285,6 +285,20 @@ namespace Weltedex.CRS_NET.Persistors
 
         #endregion
 
+        #region Delete
+
+        /// <summary>
+        /// Deletes every item of the report.
+        /// </summary>
+        public override int Delete(object deletedData)
+        {
+            VerifyData(deletedData);
+            DeleteAll((deletedData as IReportItems).ReportId);
+            return 0;
+        }
+
+        #endregion
+
         #region Update
 
         public override int Update(object updatedData)

@@ -237,6 +237,31 @@ namespace Weltedex.CRS_NET.Persistors
 
         #endregion
 
+        #region Delete
+
+        /// <summary>
+        /// Deletes the report row; its items go through ReportItemsPersistor.
+        /// </summary>
+        public override int Delete(object deletedData)
+        {
+            VerifyData(deletedData);
+            ReportData reportData = (ReportData)deletedData;
+            OleDbConnection connection = new OleDbConnection(c_general.strNonDSN2);
+            connection.Open();
+            try
+            {
+                OleDbCommand command = new OleDbCommand("delete from t_report where id = ?", connection);
+                command.Parameters.Add(new OleDbParameter("", reportData.Id));
+                return command.ExecuteNonQuery();
+            }
+            finally
+            {
+                connection.Close();
+            }
+        }
+
+        #endregion
+
         #endregion
 
     }
