@@ -133,7 +133,7 @@ namespace Weltedex.CRS_NET
 
 		private void InitSettings()
         {
-            c_general.AdjustStandardGUI_New(this);
+            c_general.AdjustStandardGUI(this);
 		}
 		
 		private void Back()

@@ -12,6 +12,10 @@ namespace Weltedex.CRS_NET
 	{
 		private System.Windows.Forms.Label lblTitle;
 		private CRS_Button btnValveManagement;
+		private CRS_Button btnValveType;
+		private CRS_Button btnSelectValve;
+		private CRS_Button btnExplanation;
+		private CRS_Button btnSetPressure;
 		private CRS_Button btnSettings;
 		private CRS_Button btnExit;
 		/// <summary>
@@ -48,6 +52,10 @@ namespace Weltedex.CRS_NET
 		{
 			this.lblTitle = new System.Windows.Forms.Label();
 			this.btnValveManagement = new CRS_Button();
+			this.btnValveType = new CRS_Button();
+			this.btnSelectValve = new CRS_Button();
+			this.btnExplanation = new CRS_Button();
+			this.btnSetPressure = new CRS_Button();
 			this.btnSettings = new CRS_Button();
 			this.btnExit = new CRS_Button();
 			this.SuspendLayout();
@@ -74,6 +82,46 @@ namespace Weltedex.CRS_NET
 			this.btnValveManagement.Text = "Valve management";
 			this.btnValveManagement.Click += new System.EventHandler(this.btnValveManagement_Click);
 			// 
+			// btnValveType
+			// 
+			this.btnValveType.DisplayFocusCues = false;
+			this.btnValveType.Location = new System.Drawing.Point(381, 180);
+			this.btnValveType.Name = "btnValveType";
+			this.btnValveType.Size = new System.Drawing.Size(258, 50);
+			this.btnValveType.TabIndex = 2;
+			this.btnValveType.Text = "Valve type";
+			this.btnValveType.Click += new System.EventHandler(this.btnValveType_Click);
+			// 
+			// btnSelectValve
+			// 
+			this.btnSelectValve.DisplayFocusCues = false;
+			this.btnSelectValve.Location = new System.Drawing.Point(381, 240);
+			this.btnSelectValve.Name = "btnSelectValve";
+			this.btnSelectValve.Size = new System.Drawing.Size(258, 50);
+			this.btnSelectValve.TabIndex = 3;
+			this.btnSelectValve.Text = "Select valve";
+			this.btnSelectValve.Click += new System.EventHandler(this.btnSelectValve_Click);
+			// 
+			// btnExplanation
+			// 
+			this.btnExplanation.DisplayFocusCues = false;
+			this.btnExplanation.Location = new System.Drawing.Point(381, 300);
+			this.btnExplanation.Name = "btnExplanation";
+			this.btnExplanation.Size = new System.Drawing.Size(258, 50);
+			this.btnExplanation.TabIndex = 4;
+			this.btnExplanation.Text = "System instruction";
+			this.btnExplanation.Click += new System.EventHandler(this.btnExplanation_Click);
+			// 
+			// btnSetPressure
+			// 
+			this.btnSetPressure.DisplayFocusCues = false;
+			this.btnSetPressure.Location = new System.Drawing.Point(381, 360);
+			this.btnSetPressure.Name = "btnSetPressure";
+			this.btnSetPressure.Size = new System.Drawing.Size(258, 50);
+			this.btnSetPressure.TabIndex = 5;
+			this.btnSetPressure.Text = "Set pressure test";
+			this.btnSetPressure.Click += new System.EventHandler(this.btnSetPressure_Click);
+			// 
 			// btnSettings
 			// 
 			this.btnSettings.DisplayFocusCues = false;
@@ -99,6 +147,10 @@ namespace Weltedex.CRS_NET
 			this.BackColor = System.Drawing.Color.LightGray;
 			this.ClientSize = new System.Drawing.Size(1020, 762);
 			this.Controls.Add(this.btnValveManagement);
+			this.Controls.Add(this.btnValveType);
+			this.Controls.Add(this.btnSelectValve);
+			this.Controls.Add(this.btnExplanation);
+			this.Controls.Add(this.btnSetPressure);
 			this.Controls.Add(this.btnSettings);
 			this.Controls.Add(this.btnExit);
 			this.Controls.Add(this.lblTitle);
@@ -113,20 +165,44 @@ namespace Weltedex.CRS_NET
 			c_general.AdjustStandardGUI(this);
 		}
 
+		/// <summary>
+		/// The chosen screen takes the place of the menu in the main window.
+		/// </summary>
+		private void Open(Form form)
+		{
+			form.MdiParent = this.MdiParent;
+			form.Show();
+			this.Close();
+		}
+
 		private void btnValveManagement_Click(object sender, System.EventArgs e)
 		{
-			form_valvemanagement valvemanagement = new form_valvemanagement();
-			valvemanagement.MdiParent = this.MdiParent;
-			valvemanagement.Show();
-			this.Close();
+			Open(new form_valvemanagement());
+		}
+
+		private void btnValveType_Click(object sender, System.EventArgs e)
+		{
+			Open(new form_selectvalvetype());
+		}
+
+		private void btnSelectValve_Click(object sender, System.EventArgs e)
+		{
+			Open(new form_selectvalve());
+		}
+
+		private void btnExplanation_Click(object sender, System.EventArgs e)
+		{
+			Open(new form_explanation());
+		}
+
+		private void btnSetPressure_Click(object sender, System.EventArgs e)
+		{
+			Open(new form_setpressure());
 		}
 
 		private void btnSettings_Click(object sender, System.EventArgs e)
 		{
-			form_settingsmenu settingsmenu = new form_settingsmenu();
-			settingsmenu.MdiParent = this.MdiParent;
-			settingsmenu.Show();
-			this.Close();
+			Open(new form_settingsmenu());
 		}
 
 		private void btnExit_Click(object sender, System.EventArgs e)

@@ -285,7 +285,7 @@ namespace Weltedex.CRS_NET
 			// If only safetyvalves are enabled, valve selection gui can be skipped
 			if (((c_general.blnVTSafetyValves) && (!c_general.blnVTControlValves)) && ((!c_general.blnVTShutoffValves) && (!c_general.blnVTPressureVacuum)))
 			{
-				c_general.ValveType = c_enum.ValveType.SafetyValve;
+				c_test.ValveType = c_enum.ValveType.SafetyValve;
 				this.pnlValveTypeSelection.Visible = false;
 				this.pnlSafetyValveStationSelection.Visible = true;
 			}
@@ -302,7 +302,7 @@ namespace Weltedex.CRS_NET
 
 		private void btnSafetyValve_Click(object sender, System.EventArgs e)
 		{
-			c_general.ValveType = c_enum.ValveType.SafetyValve;
+			c_test.ValveType = c_enum.ValveType.SafetyValve;
 			// With both stations enabled, the station is picked on the second panel before moving
 			// on; otherwise c_test.Station is left as it was.
 			if(c_general.blnVTSafetyValvesLeftAndRightStation)
@@ -320,31 +320,31 @@ namespace Weltedex.CRS_NET
 
 		private void btnControlValve_Click(object sender, System.EventArgs e)
 		{
-			c_general.ValveType = c_enum.ValveType.ControlValve;
+			c_test.ValveType = c_enum.ValveType.ControlValve;
 			valveTypeSelected();
 		}
 
 		private void btnShutoffValve_Click(object sender, System.EventArgs e)
 		{
-			c_general.ValveType = c_enum.ValveType.ShutoffValve;
+			c_test.ValveType = c_enum.ValveType.ShutoffValve;
 			valveTypeSelected();
 		}
 
 		private void btnPressureVacuum_Click(object sender, System.EventArgs e)
 		{
-			c_general.ValveType = c_enum.ValveType.PressureVacuumVacuum;
+			c_test.ValveType = c_enum.ValveType.PressureVacuumVacuum;
 			valveTypeSelected();
 		}
 		private void btnPressureVacuumLPAir_Click(object sender, System.EventArgs e)
 		{
-			c_general.ValveType = c_enum.ValveType.PressureVacuumLPAir;
+			c_test.ValveType = c_enum.ValveType.PressureVacuumLPAir;
 			valveTypeSelected();
 		}
 
 		
 		/// <summary>
 		/// Opens valve selection in the same MDI parent and closes this form, so
-		/// c_general.ValveType (and c_test.Station for safety valves) must already be set by the
+		/// c_test.ValveType (and c_test.Station for safety valves) must already be set by the
 		/// caller.
 		/// </summary>
 		private void valveTypeSelected()
@@ -375,7 +375,7 @@ namespace Weltedex.CRS_NET
 
 		private void btnSafetyValveLeftStation_Click(object sender, System.EventArgs e)
 		{
-			// ValveType is already SafetyValve, set either by the safety valve button or by
+			// c_test.ValveType is already SafetyValve, set either by the safety valve button or by
 			// InitSettings.
 			c_test.Station = c_enum.Station.Left;
 			valveTypeSelected();

@@ -196,6 +196,12 @@ namespace Weltedex.CRS_NET
             Custom = 2
         }
 
+        public enum Station
+        {
+            Left,
+            Right
+        }
+
         public enum TestType
         {
             SP_overdruk,

@@ -32,6 +32,7 @@ namespace Weltedex.CRS_NET
         public static bool blnVTSafetyValvesAcousticsReadings;
         public static bool blnVTSafetyValvesFlowBubbleTest;
         public static bool blnVTSafetyValvesWarningHornWhenReachingSetPressure;
+        public static bool blnVTSafetyValvesLeftAndRightStation;
 
         public static bool blnVTControlValves;
         public static bool blnVTControlValvesLPAirSystem;

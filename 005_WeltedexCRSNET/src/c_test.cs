@@ -21,6 +21,7 @@ namespace Weltedex.CRS_NET
         public static c_enum.SafetySeatLeakageType SafetySeatLeakageType;
         public static c_enum.ValveType ValveType { get; set; }
         public static c_enum.TestType myTestType;
+        public static c_enum.Station Station;
         public static int intTestType;
 
         public static Sensor FlowSensorToUse;
