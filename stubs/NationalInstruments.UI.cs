@@ -182,6 +182,7 @@ namespace NationalInstruments.UI.WindowsForms
             YAxes = new GraphCollection<YAxis>(this);
             Cursors = new GraphCollection<XYCursor>(this);
             DoubleBuffered = true;
+            SetStyle(ControlStyles.SupportsTransparentBackColor, true);
         }
 
         public Border Border { get; set; }
@@ -236,6 +237,11 @@ namespace NationalInstruments.UI.WindowsForms
     {
         private double value;
         private Range range = new Range(0, 100);
+
+        public Thermometer()
+        {
+            SetStyle(ControlStyles.SupportsTransparentBackColor, true);
+        }
 
         public Color FillColor { get; set; } = Color.Red;
         public NumericFillMode FillMode { get; set; }

@@ -16,6 +16,9 @@ namespace Weltedex.CRS_NET
 		private CRS_Button btnSelectValve;
 		private CRS_Button btnExplanation;
 		private CRS_Button btnSetPressure;
+		private CRS_Button btnControlValveMenu;
+		private CRS_Button btnShutoffValveProperties;
+		private CRS_Button btnShutoffValveMenu;
 		private CRS_Button btnSettings;
 		private CRS_Button btnExit;
 		/// <summary>
@@ -56,6 +59,9 @@ namespace Weltedex.CRS_NET
 			this.btnSelectValve = new CRS_Button();
 			this.btnExplanation = new CRS_Button();
 			this.btnSetPressure = new CRS_Button();
+			this.btnControlValveMenu = new CRS_Button();
+			this.btnShutoffValveProperties = new CRS_Button();
+			this.btnShutoffValveMenu = new CRS_Button();
 			this.btnSettings = new CRS_Button();
 			this.btnExit = new CRS_Button();
 			this.SuspendLayout();
@@ -122,10 +128,40 @@ namespace Weltedex.CRS_NET
 			this.btnSetPressure.Text = "Set pressure test";
 			this.btnSetPressure.Click += new System.EventHandler(this.btnSetPressure_Click);
 			// 
+			// btnControlValveMenu
+			// 
+			this.btnControlValveMenu.DisplayFocusCues = false;
+			this.btnControlValveMenu.Location = new System.Drawing.Point(381, 420);
+			this.btnControlValveMenu.Name = "btnControlValveMenu";
+			this.btnControlValveMenu.Size = new System.Drawing.Size(258, 50);
+			this.btnControlValveMenu.TabIndex = 6;
+			this.btnControlValveMenu.Text = "Control valve test";
+			this.btnControlValveMenu.Click += new System.EventHandler(this.btnControlValveMenu_Click);
+			// 
+			// btnShutoffValveProperties
+			// 
+			this.btnShutoffValveProperties.DisplayFocusCues = false;
+			this.btnShutoffValveProperties.Location = new System.Drawing.Point(381, 480);
+			this.btnShutoffValveProperties.Name = "btnShutoffValveProperties";
+			this.btnShutoffValveProperties.Size = new System.Drawing.Size(258, 50);
+			this.btnShutoffValveProperties.TabIndex = 7;
+			this.btnShutoffValveProperties.Text = "Shut off valve size";
+			this.btnShutoffValveProperties.Click += new System.EventHandler(this.btnShutoffValveProperties_Click);
+			// 
+			// btnShutoffValveMenu
+			// 
+			this.btnShutoffValveMenu.DisplayFocusCues = false;
+			this.btnShutoffValveMenu.Location = new System.Drawing.Point(381, 540);
+			this.btnShutoffValveMenu.Name = "btnShutoffValveMenu";
+			this.btnShutoffValveMenu.Size = new System.Drawing.Size(258, 50);
+			this.btnShutoffValveMenu.TabIndex = 8;
+			this.btnShutoffValveMenu.Text = "Shut off valve test";
+			this.btnShutoffValveMenu.Click += new System.EventHandler(this.btnShutoffValveMenu_Click);
+			// 
 			// btnSettings
 			// 
 			this.btnSettings.DisplayFocusCues = false;
-			this.btnSettings.Location = new System.Drawing.Point(381, 600);
+			this.btnSettings.Location = new System.Drawing.Point(381, 610);
 			this.btnSettings.Name = "btnSettings";
 			this.btnSettings.Size = new System.Drawing.Size(258, 50);
 			this.btnSettings.TabIndex = 1011;
@@ -151,6 +187,9 @@ namespace Weltedex.CRS_NET
 			this.Controls.Add(this.btnSelectValve);
 			this.Controls.Add(this.btnExplanation);
 			this.Controls.Add(this.btnSetPressure);
+			this.Controls.Add(this.btnControlValveMenu);
+			this.Controls.Add(this.btnShutoffValveProperties);
+			this.Controls.Add(this.btnShutoffValveMenu);
 			this.Controls.Add(this.btnSettings);
 			this.Controls.Add(this.btnExit);
 			this.Controls.Add(this.lblTitle);
@@ -198,6 +237,21 @@ namespace Weltedex.CRS_NET
 		private void btnSetPressure_Click(object sender, System.EventArgs e)
 		{
 			Open(new form_setpressure());
+		}
+
+		private void btnControlValveMenu_Click(object sender, System.EventArgs e)
+		{
+			Open(new form_controlvalvemenu());
+		}
+
+		private void btnShutoffValveProperties_Click(object sender, System.EventArgs e)
+		{
+			Open(new form_shutoffvalve_properties());
+		}
+
+		private void btnShutoffValveMenu_Click(object sender, System.EventArgs e)
+		{
+			Open(new form_shutoffvalvemenu());
 		}
 
 		private void btnSettings_Click(object sender, System.EventArgs e)

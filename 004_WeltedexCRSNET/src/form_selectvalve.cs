@@ -171,7 +171,8 @@ namespace Weltedex.CRS_NET
 		}
 
 		/// <summary>
-		/// Safety valves go on to the system instruction before the set-pressure test.
+		/// Safety valves go on to the system instruction before the set-pressure test, control
+		/// valves to their test menu, shut-off valves to the choice of their valve size.
 		/// </summary>
 		private void SelectValve()
 		{
@@ -181,6 +182,12 @@ namespace Weltedex.CRS_NET
 			{
 				case c_enum.ValveType.SafetyValve:
 					nextForm = new form_explanation();
+					break;
+				case c_enum.ValveType.ControlValve:
+					nextForm = new form_controlvalvemenu();
+					break;
+				case c_enum.ValveType.ShutoffValve:
+					nextForm = new form_shutoffvalve_properties();
 					break;
 			}
 			if (nextForm != null)

@@ -1874,7 +1874,7 @@ namespace Weltedex.CRS_NET
 				{
 					if(!c_general.blnDemoVersion) 
 					{
-						uint ui = c_dataAcquisition.CounterModule(5, 1);
+						uint ui = c_dataAcquisition.CounterModule((short)5, (short)1);
 						// Rate = count / elapsed ms * 60000. Example: 12 bubbles in 30000 ms gives
 						// 24 per minute.
 						c_test.intBubblesDropsPerMinute = Convert.ToInt32(ui / (float)tSpanBubbleCounter.TotalMilliseconds * 1000 * 60);
@@ -2315,7 +2315,7 @@ namespace Weltedex.CRS_NET
 				{
 					// Relay 0 switches the hydraulic pump; never touched in demo or when unitno is
 					// 0.
-					c_dataAcquisition.OutputRelay(0, blnSchakeling);
+					c_dataAcquisition.OutputRelay((short)0, blnSchakeling);
 				}
 			}
 			//<-

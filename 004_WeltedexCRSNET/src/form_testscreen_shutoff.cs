@@ -3,9 +3,7 @@ using System.Drawing;
 using System.ComponentModel;
 using System.Windows.Forms;
 using System.Data;
-using Utils;
 using Weltedex.ReportGenerator;
-using Weltedex.PACNET;
 using Weltedex.ActionLog;
 
 namespace Weltedex.CRS_NET
@@ -1358,10 +1356,10 @@ namespace Weltedex.CRS_NET
 										c_dataAcquisition.OutputRelay(5, false);
 									}
 									// Shutoff ball valve
-									else if((c_test.TestSpecification == c_enum.TestSpecification.Shutoff_SeatLeakage_AB||
-										c_test.TestSpecification == c_enum.TestSpecification.Shutoff_SeatLeakage_BA || 
-										c_test.TestSpecification == c_enum.TestSpecification.Shutoff_SeatLeakage_CD ||
-										c_test.TestSpecification == c_enum.TestSpecification.Shutoff_SeatLeakage_DC) &&
+									else if((c_test.TestDirection == c_enum.TestDirection.Shutoff_SeatLeakage_AB||
+										c_test.TestDirection == c_enum.TestDirection.Shutoff_SeatLeakage_BA || 
+										c_test.TestDirection == c_enum.TestDirection.Shutoff_SeatLeakage_CD ||
+										c_test.TestDirection == c_enum.TestDirection.Shutoff_SeatLeakage_DC) &&
 										c_test.TestMedium == c_enum.TestMedium.LP_Air && 
 										c_test.ShutoffLeakageType == c_enum.ShutoffLeakageType.PressureDrop)
 									{
@@ -2453,7 +2451,7 @@ namespace Weltedex.CRS_NET
 				// The pump relay 0 is switched only on real hardware with a hydraulic unit.
 				if(c_shutoffvalvetest.unitno != 0)
 				{
-					c_dataAcquisition.OutputRelay(0,blnSchakeling);
+					c_dataAcquisition.OutputRelay((short)0,blnSchakeling);
 				}
 			}
 		}

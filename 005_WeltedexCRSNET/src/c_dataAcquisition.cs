@@ -183,6 +183,18 @@ namespace Weltedex.CRS_NET
         }
 
         /// <summary>
+        /// Reads one channel of the counter module at the given address.
+        /// </summary>
+        public static UInt32 CounterModule(Int16 iAdress, Int16 channelNo)
+        {
+            UInt32 iCnt = 0;
+            if (!c_general.blnDemoVersion)
+                iRet = PAC_IO.ReadCNT(hPort, PAC_IO.PAC_REMOTE_IO((int)iAdress), (int)channelNo, ref iCnt);
+
+            return iCnt;
+        }
+
+        /// <summary>
         /// Resets the counter module.
         /// </summary>
         /// <param name="iAdress">The adress.</param>

@@ -196,6 +196,14 @@ namespace Weltedex.CRS_NET
             Custom = 2
         }
 
+        public enum ShutoffLeakageType
+        {
+            PressureDrop,
+            BubbleCounter,
+            DropCounter,
+            Flowmeter
+        }
+
         public enum Station
         {
             Left,

@@ -22,6 +22,18 @@ namespace Weltedex.CRS_NET
         public static c_enum.ValveType ValveType { get; set; }
         public static c_enum.TestType myTestType;
         public static c_enum.Station Station;
+        public static c_enum.ShutoffLeakageType ShutoffLeakageType;
+        /// <summary>
+        /// Row of c_registry.arraySensors (1-based) that the control and shut-off test screens
+        /// read, with the flowmeter rows they switch to.
+        /// </summary>
+        public static int intSensorToUse;
+        public static int intControlValveFlowMeterToUse;
+        public static int intShutoffFlowMeterToUse;
+        public static float floatTestValue1a;
+        public static float floatTestValue2a;
+        public static float floatTestValueBubbleDrops;
+        public static int intBubblesDropsPerMinute;
         public static int intTestType;
 
         public static Sensor FlowSensorToUse;
