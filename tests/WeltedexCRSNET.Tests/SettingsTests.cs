@@ -65,6 +65,7 @@ namespace WeltedexCRSNET.Tests
             form.GetType().GetMethod("del0_Click", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).Invoke(form, new object[] { delete, EventArgs.Empty });
             ValveManagementTests.Click(form, "btnSaveSettings_Click");
             Assert.Equal(rows, Convert.ToInt64(Scalar("select count(*) from t_doorlaatoringopp")));
+            Scalar("update t_doorlaatoringopp set doorlaatmm = 50 where doorlaatinch = 2");
             CloseOpenForms();
         }
     }
