@@ -83,7 +83,7 @@ namespace Weltedex.CRS_NET
         {
             if (c_general.strValveType == "99")
             {
-                if (c_test.intTestType == 3 || c_test.intTestType == 7)
+                if (intTestType == 3 || intTestType == 7)
                   // Calibration Safety testsequence.
                 {
                     // The new arrays are replaced at once by the reference assignment, so the Tmp

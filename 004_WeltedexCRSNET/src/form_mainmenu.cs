@@ -19,6 +19,8 @@ namespace Weltedex.CRS_NET
 		private CRS_Button btnControlValveMenu;
 		private CRS_Button btnShutoffValveProperties;
 		private CRS_Button btnShutoffValveMenu;
+		private CRS_Button btnAvpsMenu;
+		private CRS_Button btnPressureDropMeasurementMenu;
 		private CRS_Button btnSettings;
 		private CRS_Button btnExit;
 		/// <summary>
@@ -62,6 +64,8 @@ namespace Weltedex.CRS_NET
 			this.btnControlValveMenu = new CRS_Button();
 			this.btnShutoffValveProperties = new CRS_Button();
 			this.btnShutoffValveMenu = new CRS_Button();
+			this.btnAvpsMenu = new CRS_Button();
+			this.btnPressureDropMeasurementMenu = new CRS_Button();
 			this.btnSettings = new CRS_Button();
 			this.btnExit = new CRS_Button();
 			this.SuspendLayout();
@@ -158,6 +162,26 @@ namespace Weltedex.CRS_NET
 			this.btnShutoffValveMenu.Text = "Shut off valve test";
 			this.btnShutoffValveMenu.Click += new System.EventHandler(this.btnShutoffValveMenu_Click);
 			// 
+			// btnAvpsMenu
+			// 
+			this.btnAvpsMenu.DisplayFocusCues = false;
+			this.btnAvpsMenu.Location = new System.Drawing.Point(660, 120);
+			this.btnAvpsMenu.Name = "btnAvpsMenu";
+			this.btnAvpsMenu.Size = new System.Drawing.Size(258, 50);
+			this.btnAvpsMenu.TabIndex = 9;
+			this.btnAvpsMenu.Text = "AVPS test";
+			this.btnAvpsMenu.Click += new System.EventHandler(this.btnAvpsMenu_Click);
+			// 
+			// btnPressureDropMeasurementMenu
+			// 
+			this.btnPressureDropMeasurementMenu.DisplayFocusCues = false;
+			this.btnPressureDropMeasurementMenu.Location = new System.Drawing.Point(660, 180);
+			this.btnPressureDropMeasurementMenu.Name = "btnPressureDropMeasurementMenu";
+			this.btnPressureDropMeasurementMenu.Size = new System.Drawing.Size(258, 50);
+			this.btnPressureDropMeasurementMenu.TabIndex = 10;
+			this.btnPressureDropMeasurementMenu.Text = "Pressure drop measurement";
+			this.btnPressureDropMeasurementMenu.Click += new System.EventHandler(this.btnPressureDropMeasurementMenu_Click);
+			// 
 			// btnSettings
 			// 
 			this.btnSettings.DisplayFocusCues = false;
@@ -190,6 +214,8 @@ namespace Weltedex.CRS_NET
 			this.Controls.Add(this.btnControlValveMenu);
 			this.Controls.Add(this.btnShutoffValveProperties);
 			this.Controls.Add(this.btnShutoffValveMenu);
+			this.Controls.Add(this.btnAvpsMenu);
+			this.Controls.Add(this.btnPressureDropMeasurementMenu);
 			this.Controls.Add(this.btnSettings);
 			this.Controls.Add(this.btnExit);
 			this.Controls.Add(this.lblTitle);
@@ -252,6 +278,16 @@ namespace Weltedex.CRS_NET
 		private void btnShutoffValveMenu_Click(object sender, System.EventArgs e)
 		{
 			Open(new form_shutoffvalvemenu());
+		}
+
+		private void btnAvpsMenu_Click(object sender, System.EventArgs e)
+		{
+			Open(new form_avpsmenu());
+		}
+
+		private void btnPressureDropMeasurementMenu_Click(object sender, System.EventArgs e)
+		{
+			Open(new form_pressuredropmeasurementmenu());
 		}
 
 		private void btnSettings_Click(object sender, System.EventArgs e)

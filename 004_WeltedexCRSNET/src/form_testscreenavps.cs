@@ -2,12 +2,9 @@ using System;
 using System.Drawing;
 using System.ComponentModel;
 using System.Windows.Forms;
-using CRS_Functions;
 
 using Weltedex.ActionLog;
-using Weltedex.Category;
 using Weltedex.Customer;
-using Weltedex.Registry;
 using NationalInstruments.UI;
 using NationalInstruments.UI.WindowsForms;
 
@@ -2786,7 +2783,7 @@ namespace Weltedex.CRS_NET
                 axNAP7000X11.DigitalOutCh(false);
             }
             // The test type is cleared so the menu does not see a test in progress.
-            c_test.intTestType = 0;
+            c_testavps.intTestType = 0;
             form_avpsmenu newform_avpsmenu = new form_avpsmenu();
             newform_avpsmenu.MdiParent = this.MdiParent;
             newform_avpsmenu.Show();

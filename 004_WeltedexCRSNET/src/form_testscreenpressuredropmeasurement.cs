@@ -4,7 +4,6 @@ using System.Data;
 using System.Data.OleDb;
 using System.Drawing;
 using System.Drawing.Drawing2D;
-using CRS_Button;
 using NationalInstruments;
 using NationalInstruments.UI;	// required for Graph
 using NationalInstruments.UI.WindowsForms;	// required for Graphs
@@ -55,7 +54,7 @@ namespace Weltedex.CRS_NET
 		private Label lblPressureDropTitle;
 		private Label lblVesselPressure;
 		internal Panel panelButtonBack;
-		private CRS_Button.CRS_Button btnBack;
+		private CRS_Button btnBack;
 		private int intReturnMenu;
 		private Label lblDebug;
 		private float floatTestValueOriginal;
@@ -198,7 +197,7 @@ namespace Weltedex.CRS_NET
 			this.lblPressureDrop = new System.Windows.Forms.Label();
 			this.lblVesselPressure = new System.Windows.Forms.Label();
 			this.panelButtonBack = new System.Windows.Forms.Panel();
-			this.btnBack = new CRS_Button.CRS_Button();
+			this.btnBack = new CRS_Button();
 			this.lblDebug = new System.Windows.Forms.Label();
 			this.lblInvisible3 = new System.Windows.Forms.Label();
 			this.lblInvisible4 = new System.Windows.Forms.Label();
@@ -1808,7 +1807,7 @@ namespace Weltedex.CRS_NET
 
 			// The counter module is opened only for bubble-counting tests with the counter
 			// enabled, so its counter is reset to 0 only then.
-			if ((blnBubbleStreamCounter || blnBubbleLeakageTest || blnBubbleStreamCounter2) && (c_general.blnBubbleCounterEnabled))
+			if ((blnBubbleStreamCounter || blnBubbleLeakageTest || blnBubbleStreamCounter2) && (c_general.blnBubbleCounterSafetyEnabled))
 			{
 				axNAP7000X3.ModuleID = 28800;				// [W]                      28800
 				axNAP7000X3.ModuleAddress = 5;            // [W] Module Address
@@ -2467,7 +2466,7 @@ namespace Weltedex.CRS_NET
 		}
 
 		/// <summary>
-		/// Rewrites the sensor's registry record as fields 0-6 joined by ";". Field 5 is replaced
+		/// Rewrites the sensor's registry record as all nine fields joined by ";". Field 5 is replaced
 		/// by the current raw reading, which becomes the zero offset.
 		/// </summary>
 		private void ZeroTransmitter()
@@ -2485,7 +2484,7 @@ namespace Weltedex.CRS_NET
 				strSensornummer = Convert.ToString(c_testpressuredropmeasurement.intSensorToUse);
 			}
 
-			for (int i = 0; i <= 6; i++)
+			for (int i = 0; i <= 8; i++)
 			{
 				if (i != 5)
 				{
@@ -2502,7 +2501,7 @@ namespace Weltedex.CRS_NET
 					strSensorAanpassing = strSensorAanpassing + floatTestValueNonRectified1a.ToString();
 				}
 
-				if (i != 6)
+				if (i != 8)
 				{
 					strSensorAanpassing = strSensorAanpassing + ";";
 				}

@@ -34,7 +34,6 @@ namespace Weltedex.CRS_NET
         public static float floatTestValue2a;
         public static float floatTestValueBubbleDrops;
         public static int intBubblesDropsPerMinute;
-        public static int intTestType;
 
         public static Sensor FlowSensorToUse;
         public static Sensor PressureSensorToUse;
