@@ -1,0 +1,86 @@
+using System;
+using System.IO;
+using System.Linq;
+using System.Windows.Forms;
+using Weltedex.CRS_NET;
+using Weltedex.Utils;
+using Xunit;
+
+namespace WeltedexCRSNET.Tests
+{
+    /// <summary>
+    /// The pressure-drop measurement and AVPS tests, from their menus.
+    /// </summary>
+    [Collection("Program")]
+    public class PressureDropAndAvpsTests
+    {
+        [Fact]
+        public void PressureDropTestReadsItsSensorAndItsPointsGoToTheCertificate()
+        {
+            form_pressuredropmeasurementmenu menu = new form_pressuredropmeasurementmenu();
+            menu.Show();
+            ValveManagementTests.Field<TextBox>(menu, "txtTestPressure").Text = "6";
+            ValveManagementTests.Field<TextBox>(menu, "txtTestTime").Text = "120";
+            ValveManagementTests.Click(menu, "btnStart_Click");
+            Assert.Equal("99", c_general.strValveType);
+            Assert.Equal(1, c_testpressuredropmeasurement.intTestType);
+            Assert.Equal(120f, c_testpressuredropmeasurement.floatTotalTestTime);
+            Assert.Equal(6f, c_testpressuredropmeasurement.floatTestPressure, 4);
+
+            // Registry sensor 15: 0-10 bar on channel 1 of the module at address 3, 4-20 mA.
+            form_testscreenpressuredropmeasurement screen = Application.OpenForms.OfType<form_testscreenpressuredropmeasurement>().Single();
+            string file = Path.GetTempFileName();
+            File.WriteAllText(file, "AI 3 1 13.6\n");
+            Environment.SetEnvironmentVariable("CRS_BENCH_INPUTS", file);
+            try { ValveManagementTests.Click(screen, "timer1_Tick"); }
+            finally { Environment.SetEnvironmentVariable("CRS_BENCH_INPUTS", null); File.Delete(file); }
+            Assert.Equal("6000 mbar", ValveManagementTests.Field<Label>(screen, "lblReading1").Text);
+            screen.Close();
+
+            // Three points as the test screen keeps them: time, pressure, drop.
+            c_testpressuredropmeasurement.objectArrayPressuredropTest = new object[51];
+            c_testpressuredropmeasurement.objectArrayPressuredropTest[0] = new PressureDropMeasurement(0f, 6f, 0f);
+            c_testpressuredropmeasurement.objectArrayPressuredropTest[1] = new PressureDropMeasurement(60f, 5.9f, 0.1f);
+            c_testpressuredropmeasurement.objectArrayPressuredropTest[2] = new PressureDropMeasurement(120f, 5.7f, 0.3f);
+            menu = new form_pressuredropmeasurementmenu();
+            menu.Show();
+            Assert.True(ValveManagementTests.Field<Button>(menu, "btnCertificate").Enabled);
+            ValveManagementTests.Click(menu, "btnCertificate_Click");
+            Assert.Equal(120f, c_pressuredropmeasurementtest.t_totaltesttime);
+            Assert.Equal(6f, c_pressuredropmeasurementtest.p_startingpressure);
+            Assert.Equal(0.3f, c_pressuredropmeasurementtest.p_totalpressuredrop, 4);
+            Assert.Equal(0.0025f, c_pressuredropmeasurementtest.s_averagepressuredropsecond, 5);
+            Assert.Equal(new[] { 0f, 0.1f, 0.3f }, (float[])c_pressuredropmeasurementtest.objectArrayManualTest[3]);
+            Application.OpenForms.OfType<form_certificatecompletionmeasurementtest>().Single().Close();
+        }
+
+        [Fact]
+        public void TransmitterReadingsAreScaledToTheRange()
+        {
+            Assert.Equal(5f, c_converter.TransmitterToValue(c_converter.LoadCalibrationSettings(1), 12f, 10f, 0f, 20f, 4f), 4);
+            Assert.Equal(-550f, c_converter.TransmitterToValue(null, 0f, 1050f, -550f, 10f, 0f), 3);
+            Assert.Equal("0-10 bar", c_converter.LoadCalibrationSettings(1).SensorName);
+            Assert.Null(c_converter.LoadCalibrationSettings(7).SensorName);
+        }
+
+        [Fact]
+        public void AvpsMenuStartsTheChosenSignalAndSpring()
+        {
+            form_avpsmenu menu = new form_avpsmenu();
+            menu.Show();
+            ComboBox tests = ValveManagementTests.Field<ComboBox>(menu, "cbTest");
+            ComboBox springs = ValveManagementTests.Field<ComboBox>(menu, "cbSpring");
+            tests.SelectedIndex = 1;
+            springs.SelectedIndex = 2;
+            ValveManagementTests.Click(menu, "btnStart_Click");
+            Assert.Equal(3, c_testavps.intTestType);
+            Assert.Equal(3, c_testavps.intSpringType);
+            form_testscreenavps screen = Application.OpenForms.OfType<form_testscreenavps>().Single();
+            Assert.Contains("I/P", ValveManagementTests.Field<Label>(screen, "lblTitle").Text);
+            Assert.Contains("Double acting", ValveManagementTests.Field<Label>(screen, "lblTitle").Text);
+            ValveManagementTests.Click(screen, "btnBack_Click");
+            Assert.Equal(0, c_testavps.intTestType);
+            Application.OpenForms.OfType<form_avpsmenu>().Single().Close();
+        }
+    }
+}
