@@ -13,6 +13,7 @@ namespace Weltedex.CRS_NET
 		private System.Windows.Forms.Label lblTitle;
 		private CRS_Button btnORingSettings;
 		private CRS_Button btnDeviationSettings;
+		private CRS_Button btnGuiLanguageSettings;
 		private CRS_Button btnBack;
 		/// <summary>
 		/// Required designer variable.
@@ -49,6 +50,7 @@ namespace Weltedex.CRS_NET
 			this.lblTitle = new System.Windows.Forms.Label();
 			this.btnORingSettings = new CRS_Button();
 			this.btnDeviationSettings = new CRS_Button();
+			this.btnGuiLanguageSettings = new CRS_Button();
 			this.btnBack = new CRS_Button();
 			this.SuspendLayout();
 			// 
@@ -84,6 +86,16 @@ namespace Weltedex.CRS_NET
 			this.btnDeviationSettings.Text = "Custom test settings";
 			this.btnDeviationSettings.Click += new System.EventHandler(this.btnDeviationSettings_Click);
 			// 
+			// btnGuiLanguageSettings
+			// 
+			this.btnGuiLanguageSettings.DisplayFocusCues = false;
+			this.btnGuiLanguageSettings.Location = new System.Drawing.Point(381, 240);
+			this.btnGuiLanguageSettings.Name = "btnGuiLanguageSettings";
+			this.btnGuiLanguageSettings.Size = new System.Drawing.Size(258, 50);
+			this.btnGuiLanguageSettings.TabIndex = 3;
+			this.btnGuiLanguageSettings.Text = "GUI and language settings";
+			this.btnGuiLanguageSettings.Click += new System.EventHandler(this.btnGuiLanguageSettings_Click);
+			// 
 			// btnBack
 			// 
 			this.btnBack.DisplayFocusCues = false;
@@ -100,6 +112,7 @@ namespace Weltedex.CRS_NET
 			this.ClientSize = new System.Drawing.Size(1020, 762);
 			this.Controls.Add(this.btnORingSettings);
 			this.Controls.Add(this.btnDeviationSettings);
+			this.Controls.Add(this.btnGuiLanguageSettings);
 			this.Controls.Add(this.btnBack);
 			this.Controls.Add(this.lblTitle);
 			this.Font = new System.Drawing.Font("Tahoma", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((System.Byte)(0)));
@@ -148,6 +161,14 @@ namespace Weltedex.CRS_NET
 			form_deviationsettings deviationsettings = new form_deviationsettings();
 			deviationsettings.MdiParent = this.MdiParent;
 			deviationsettings.Show();
+			this.Close();
+		}
+	
+		private void btnGuiLanguageSettings_Click(object sender, System.EventArgs e)
+		{
+			form_guilanguagesettings guilanguagesettings = new form_guilanguagesettings();
+			guilanguagesettings.MdiParent = this.MdiParent;
+			guilanguagesettings.Show();
 			this.Close();
 		}
 	}

@@ -11,7 +11,7 @@ namespace Weltedex.CRS_NET
     /// Holds the interface translations in memory and applies them to forms. InitSettings must run
     /// before any lookup, or every text comes back unchanged.
     /// </summary>
-    public class c_language
+    public partial class c_language
     {
         public static List<Translation> translations = new List<Translation>();
 
