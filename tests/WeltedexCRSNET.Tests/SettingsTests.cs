@@ -70,3 +70,30 @@ namespace WeltedexCRSNET.Tests
         }
     }
 }
+
+namespace WeltedexCRSNET.Tests
+{
+    /// <summary>
+    /// The calibration reminder dialog.
+    /// </summary>
+    [Xunit.Collection("Program")]
+    public class CalibrationReminderTests
+    {
+        [Xunit.Fact]
+        public void ReminderDateIsSetOneYearAheadOrToNever()
+        {
+            System.DateTime before = c_registry.dateSensorReminder;
+            form_setCalibrationReminderDate form = new form_setCalibrationReminderDate();
+            ValveManagementTests.Field<System.Windows.Forms.RadioButton>(form, "rb1year").Checked = true;
+            ValveManagementTests.Click(form, "btnSetNewReminderDate_Click");
+            Xunit.Assert.Equal(System.DateTime.Now.AddYears(1).Date, c_registry.dateSensorReminder.Date);
+            ValveManagementTests.Field<System.Windows.Forms.RadioButton>(form, "rbNever").Checked = true;
+            ValveManagementTests.Click(form, "btnSetNewReminderDate_Click");
+            Xunit.Assert.Equal(new System.DateTime(2001, 1, 20), c_registry.dateSensorReminder);
+            Xunit.Assert.Equal(System.Windows.Forms.DialogResult.OK, form.DialogResult);
+            c_registry.SaveSetting("dateSensorReminder", before);
+            c_registry.InitSettings();
+            form.Dispose();
+        }
+    }
+}
