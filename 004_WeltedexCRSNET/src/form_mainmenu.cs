@@ -21,6 +21,7 @@ namespace Weltedex.CRS_NET
 		private CRS_Button btnShutoffValveMenu;
 		private CRS_Button btnAvpsMenu;
 		private CRS_Button btnPressureDropMeasurementMenu;
+		private CRS_Button btnCertificateCompletion;
 		private CRS_Button btnSettings;
 		private CRS_Button btnExit;
 		/// <summary>
@@ -66,6 +67,7 @@ namespace Weltedex.CRS_NET
 			this.btnShutoffValveMenu = new CRS_Button();
 			this.btnAvpsMenu = new CRS_Button();
 			this.btnPressureDropMeasurementMenu = new CRS_Button();
+			this.btnCertificateCompletion = new CRS_Button();
 			this.btnSettings = new CRS_Button();
 			this.btnExit = new CRS_Button();
 			this.SuspendLayout();
@@ -182,6 +184,16 @@ namespace Weltedex.CRS_NET
 			this.btnPressureDropMeasurementMenu.Text = "Pressure drop measurement";
 			this.btnPressureDropMeasurementMenu.Click += new System.EventHandler(this.btnPressureDropMeasurementMenu_Click);
 			// 
+			// btnCertificateCompletion
+			// 
+			this.btnCertificateCompletion.DisplayFocusCues = false;
+			this.btnCertificateCompletion.Location = new System.Drawing.Point(660, 240);
+			this.btnCertificateCompletion.Name = "btnCertificateCompletion";
+			this.btnCertificateCompletion.Size = new System.Drawing.Size(258, 50);
+			this.btnCertificateCompletion.TabIndex = 11;
+			this.btnCertificateCompletion.Text = "Certificate completion";
+			this.btnCertificateCompletion.Click += new System.EventHandler(this.btnCertificateCompletion_Click);
+			// 
 			// btnSettings
 			// 
 			this.btnSettings.DisplayFocusCues = false;
@@ -216,6 +228,7 @@ namespace Weltedex.CRS_NET
 			this.Controls.Add(this.btnShutoffValveMenu);
 			this.Controls.Add(this.btnAvpsMenu);
 			this.Controls.Add(this.btnPressureDropMeasurementMenu);
+			this.Controls.Add(this.btnCertificateCompletion);
 			this.Controls.Add(this.btnSettings);
 			this.Controls.Add(this.btnExit);
 			this.Controls.Add(this.lblTitle);
@@ -288,6 +301,11 @@ namespace Weltedex.CRS_NET
 		private void btnPressureDropMeasurementMenu_Click(object sender, System.EventArgs e)
 		{
 			Open(new form_pressuredropmeasurementmenu());
+		}
+
+		private void btnCertificateCompletion_Click(object sender, System.EventArgs e)
+		{
+			Open(new form_certificatecompletionmeasurementtest());
 		}
 
 		private void btnSettings_Click(object sender, System.EventArgs e)

@@ -139,3 +139,36 @@ namespace WeltedexCRSNET.Tests
         }
     }
 }
+
+namespace WeltedexCRSNET.Tests
+{
+    /// <summary>
+    /// The choice of the certificate template when a certificate is completed.
+    /// </summary>
+    [Collection("Program")]
+    public class CertificateTemplateChoiceTests
+    {
+        [Fact]
+        public void OneTemplateIsTakenAndSeveralAreAskedFor()
+        {
+            c_general.strValveType = "99";
+            c_pressuredropmeasurementtest.Reset();
+            form_certificatecompletionmeasurementtest form = new form_certificatecompletionmeasurementtest();
+            Assert.Equal(2, ValveManagementTests.Field<int>(form, "_ReportId"));
+            form.Dispose();
+
+            int second = (int)new Weltedex.CRS_NET.Persistors.ReportPersistor().Insert(new Weltedex.ReportGenerator.ReportData(0, "Second pressure drop certificate", 99));
+            try
+            {
+                // The template dialog opens and is closed without a choice.
+                PersistorTests.AnsweringDialogs(() => form = new form_certificatecompletionmeasurementtest());
+                Assert.Equal(-1, ValveManagementTests.Field<int>(form, "_ReportId"));
+                form.Dispose();
+            }
+            finally
+            {
+                ValveManagementTests.Scalar("delete from t_report where id = " + second);
+            }
+        }
+    }
+}
