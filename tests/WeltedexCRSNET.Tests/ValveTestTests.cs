@@ -57,6 +57,57 @@ namespace WeltedexCRSNET.Tests
             Application.OpenForms.OfType<form_controlvalvemenu>().Single().Close();
         }
 
+        private static void Press(Form screen, Keys key)
+        {
+            screen.GetType().GetMethod("testscreen_KeyDown", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).Invoke(screen, new object[] { screen, new KeyEventArgs(key) });
+        }
+
+        [Fact]
+        public void ControlValveBodyTestRunsThroughItsStepsAndKeepsItsReadings()
+        {
+            form_controlvalvemenu menu = new form_controlvalvemenu();
+            menu.Show();
+            Choose(menu, "Body test - LP Air", "5");
+            form_testscreen_control screen = Application.OpenForms.OfType<form_testscreen_control>().Single();
+            c_dataAcquisition.OutputRelay((short)5, true);
+            WithBenchInputs("AI 3 1 12\n", () =>
+            {
+                Press(screen, Keys.Space);
+                Press(screen, Keys.Space);
+                Press(screen, Keys.Space);
+                // The pressure control (relay 5) is switched off when the test starts.
+                Assert.Equal(0f, PACNET.ModuleRack.Output("DO", 6, 5));
+                for (int i = 0; i < 3; i++) ValveManagementTests.Click(screen, "timer1_Tick");
+            });
+            WithBenchInputs("AI 3 1 11.2\n", () => ValveManagementTests.Click(screen, "timer1_Tick"));
+            Assert.True(c_test.intMetingTeller >= 4);
+            Assert.Equal(5f, c_test.GetPeakPressure(), 3);
+            Assert.Equal(4.5f, c_test.GetReseatPressure(), 3);
+            Press(screen, Keys.Space);
+            Assert.Equal(c_enum.TestSpecification.Control_Body, c_test.TestSpecification);
+            Application.OpenForms.OfType<form_controlvalvemenu>().Single().Close();
+        }
+
+        [Fact]
+        public void ShutoffPressureDropSeatTestClosesTheAirSupplyAndKeepsItsReadings()
+        {
+            form_shutoffvalvemenu menu = new form_shutoffvalvemenu();
+            menu.Show();
+            Choose(menu, "Seat test BA - Leakage", "4");
+            form_testscreen_shutoff screen = Application.OpenForms.OfType<form_testscreen_shutoff>().Single();
+            c_dataAcquisition.OutputRelay((short)5, true);
+            WithBenchInputs("AI 3 1 10.4\n", () =>
+            {
+                for (int i = 0; i < 5 && PACNET.ModuleRack.Output("DO", 6, 5) != 0f; i++) Press(screen, Keys.Space);
+                // The LP air supply (relay 5) is closed so the enclosed pressure can decay.
+                Assert.Equal(0f, PACNET.ModuleRack.Output("DO", 6, 5));
+                for (int i = 0; i < 3; i++) ValveManagementTests.Click(screen, "timer1_Tick");
+            });
+            Assert.Equal(4f, c_test.floatTestValue1a, 3);
+            Assert.True(c_test.intMetingTeller > 0);
+            screen.Close();
+        }
+
         [Fact]
         public void ShutoffValveSizeAndMenuSetTheSeatTest()
         {
