@@ -82,6 +82,7 @@ namespace Weltedex.CRS_NET
 		{
 			if (!c_general.IsNumberValue(txtTestPressure.Text) || !c_general.IsNumberValue(txtTestTime.Text)) return;
 			c_testpressuredropmeasurement.Reset();
+			c_pressuredropmeasurementtest.Reset();
 			c_testpressuredropmeasurement.intTestType = int.Parse(((NameValuePair)cbTest.SelectedItem).Value);
 			c_testpressuredropmeasurement.floatTestPressure = c_category.ConvertToBar(c_registry.pressureDisplayUnit, Convert.ToSingle(txtTestPressure.Text));
 			c_testpressuredropmeasurement.floatTotalTestTime = Convert.ToSingle(txtTestTime.Text);

@@ -1,6 +1,7 @@
 using System;
 using System.IO;
 using System.Linq;
+using System.Reflection;
 using System.Windows.Forms;
 using Weltedex.CRS_NET;
 using Weltedex.Utils;
@@ -52,6 +53,44 @@ namespace WeltedexCRSNET.Tests
             Assert.Equal(0.0025f, c_pressuredropmeasurementtest.s_averagepressuredropsecond, 5);
             Assert.Equal(new[] { 0f, 0.1f, 0.3f }, (float[])c_pressuredropmeasurementtest.objectArrayManualTest[3]);
             Application.OpenForms.OfType<form_certificatecompletionmeasurementtest>().Single().Close();
+        }
+
+        [Fact]
+        public void PressureDropTestStepsWithSpaceAndKeepsItsPoints()
+        {
+            form_pressuredropmeasurementmenu menu = new form_pressuredropmeasurementmenu();
+            menu.Show();
+            ValveManagementTests.Field<TextBox>(menu, "txtTestPressure").Text = "6";
+            ValveManagementTests.Field<TextBox>(menu, "txtTestTime").Text = "1";
+            ValveManagementTests.Click(menu, "btnStart_Click");
+            form_testscreenpressuredropmeasurement screen = Application.OpenForms.OfType<form_testscreenpressuredropmeasurement>().Single();
+            MethodInfo keyDown = screen.GetType().GetMethods(BindingFlags.NonPublic | BindingFlags.Instance).Single(m => m.GetParameters().Length == 2 && m.GetParameters()[1].ParameterType == typeof(KeyEventArgs) && m.Name.Contains("KeyDown"));
+            string file = Path.GetTempFileName();
+            Environment.SetEnvironmentVariable("CRS_BENCH_INPUTS", file);
+            try
+            {
+                File.WriteAllText(file, "AI 3 1 13.6\n");
+                // The screen's timer runs from the start, before the test pressure is reached.
+                ValveManagementTests.Click(screen, "timer1_Tick");
+                keyDown.Invoke(screen, new object[] { screen, new KeyEventArgs(Keys.Space) });
+                keyDown.Invoke(screen, new object[] { screen, new KeyEventArgs(Keys.Space) });
+                // The pressure falls from 6 to 5 bar while the clock runs.
+                for (int i = 0; i <= 10; i++)
+                {
+                    File.WriteAllText(file, "AI 3 1 " + (13.6 - 0.16 * i).ToString(System.Globalization.CultureInfo.InvariantCulture) + "\n");
+                    ValveManagementTests.Click(screen, "timer1_Tick");
+                    System.Threading.Thread.Sleep(110);
+                }
+                keyDown.Invoke(screen, new object[] { screen, new KeyEventArgs(Keys.Space) });
+            }
+            finally { Environment.SetEnvironmentVariable("CRS_BENCH_INPUTS", null); File.Delete(file); }
+            float[] pressures = (float[])c_testpressuredropmeasurement.ReturnTestPressuresFromArrayPD();
+            float[] drops = (float[])c_testpressuredropmeasurement.ReturnTestPressuredropsFromArrayPD();
+            Assert.True(pressures.Length >= 2);
+            Assert.True(pressures[0] > pressures[pressures.Length - 1]);
+            Assert.Equal(pressures[0] - pressures[pressures.Length - 1], drops[drops.Length - 1], 3);
+            Assert.Equal("True", c_pressuredropmeasurementtest.objectArrayManualTest[0]);
+            screen.Close();
         }
 
         [Fact]
