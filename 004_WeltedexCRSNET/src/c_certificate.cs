@@ -1,5 +1,6 @@
 using System;
 using System.Collections;
+using System.Collections.Generic;
 using System.Collections.Specialized;
 using System.Data.OleDb;
 using System.Drawing;
@@ -30,6 +31,8 @@ namespace Weltedex.CRS_NET
         private static IReportItems certificateReportItems;
         private static ArrayList certificatePrintableItems;
         private static HybridDictionary valveData, testResults;
+        private static CertificateData certificateData;
+        private static Dictionary<int, string> applicationProperties;
 
         /// <summary>
         /// Sets the language of the certificate texts: the default certificate language, or, when
@@ -114,6 +117,8 @@ namespace Weltedex.CRS_NET
             certificatePrintableItems = printableItems;
             valveData = (HybridDictionary)new ValveDataPersistor().Load(new ValveDataPersistor.ValveDataCriteria(intCertificateId));
             testResults = (HybridDictionary)new TestResultsPersistor().Load(new TestResultsPersistor.TestResultsCriteria(intCertificateId));
+            certificateData = (CertificateData)new CertificateDataPersistor().Load(new CertificateDataPersistor.CertificateDataCriteria(intCertificateId));
+            applicationProperties = GetApplicationProperties();
 
             PrintDocument document = new PrintDocument();
             document.DocumentName = blnToPdf ? strDateAndValveTag : "Certificate " + certificateId;
@@ -204,9 +209,10 @@ namespace Weltedex.CRS_NET
                 case PrintableItemType.TestResult:
                     string strValue = testResults[printableItem.Datasource] as string;
                     if (strValue == null) return "";
-                    return c_general.GetDisplayValueForOnCertificate(GetApplicationProperty(printableItem.Datasource), strValue, certificateLanguage);
+                    string strApplicationProperty;
+                    applicationProperties.TryGetValue(printableItem.Datasource, out strApplicationProperty);
+                    return c_general.GetDisplayValueForOnCertificate(strApplicationProperty ?? "", strValue, certificateLanguage);
                 case PrintableItemType.Certificate:
-                    CertificateData certificateData = (CertificateData)new CertificateDataPersistor().Load(new CertificateDataPersistor.CertificateDataCriteria(intCertificateId));
                     if (printableItem.Datasource == 2) return certificateData.TestDate.ToString(c_registry.shortDateString);
                     return c_registry.certificateNumberPreValue + certificateData.Nr.ToString();
                 default:
@@ -217,21 +223,25 @@ namespace Weltedex.CRS_NET
         /// <summary>
         /// How a test result is shown follows its application property, as on the screens.
         /// </summary>
-        private static string GetApplicationProperty(int resultAttributeId)
+        private static Dictionary<int, string> GetApplicationProperties()
         {
+            Dictionary<int, string> properties = new Dictionary<int, string>();
             OleDbConnection connection = new OleDbConnection(c_general.strNonDSN2);
             connection.Open();
             try
             {
-                OleDbCommand command = new OleDbCommand("select applicationproperty from t_resultattribute where id = ?", connection);
-                command.Parameters.Add(new OleDbParameter("", resultAttributeId));
-                object applicationProperty = command.ExecuteScalar();
-                return applicationProperty == null ? "" : applicationProperty.ToString();
+                OleDbDataReader reader = new OleDbCommand("select id, applicationproperty from t_resultattribute", connection).ExecuteReader();
+                while (reader.Read())
+                {
+                    properties[(int)reader["id"]] = reader["applicationproperty"].ToString();
+                }
+                reader.Close();
             }
             finally
             {
                 connection.Close();
             }
+            return properties;
         }
 
         /// <summary>

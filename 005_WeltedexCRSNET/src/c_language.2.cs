@@ -164,7 +164,7 @@ namespace Weltedex.CRS_NET
 
         static public void UpdateSecondLanguage(Panel panel, string language)
         {
-            for (int i = 0; i < RowCount(panel, "language2"); i++)
+            for (int i = 0, intRows = RowCount(panel, "language2"); i < intRows; i++)
             {
                 Control box = c_general.FindControl("language2" + i, panel);
                 Translation translation = translations.Find(t => t.Id.ToString() == box.Tag.ToString());
@@ -174,7 +174,7 @@ namespace Weltedex.CRS_NET
 
         static public void UpdateSecondLanguageValveAttribute(Panel panel, string language)
         {
-            for (int i = 0; i < RowCount(panel, "valveAttributeText2"); i++)
+            for (int i = 0, intRows = RowCount(panel, "valveAttributeText2"); i < intRows; i++)
             {
                 Control box = c_general.FindControl("valveAttributeText2" + i, panel);
                 Translation translation = translations.Find(t => String.Equals(t.Reference, box.Tag.ToString(), StringComparison.OrdinalIgnoreCase));
@@ -189,7 +189,7 @@ namespace Weltedex.CRS_NET
         {
             OleDbConnection connection = new OleDbConnection("Provider=Microsoft.Jet.OLEDB.4.0;Data Source=" + c_registry.dbPath + "\\" + dbFile);
             connection.Open();
-            for (int i = 0; i < RowCount(panel, "language2"); i++)
+            for (int i = 0, intRows = RowCount(panel, "language2"); i < intRows; i++)
             {
                 Control box = c_general.FindControl("language2" + i, panel);
                 OleDbCommand command = new OleDbCommand("update t_language set " + LanguageColumn(language) + " = ? where id = ?", connection);
@@ -205,7 +205,7 @@ namespace Weltedex.CRS_NET
         {
             OleDbConnection connection = new OleDbConnection(c_general.strNonDSN2);
             connection.Open();
-            for (int i = 0; i < RowCount(panel, "certificateDescription1"); i++)
+            for (int i = 0, intRows = RowCount(panel, "certificateDescription1"); i < intRows; i++)
             {
                 Control box = c_general.FindControl("certificateDescription1" + i, panel);
                 OleDbCommand command = new OleDbCommand("update t_printableitem set naam = ?, omschrijving = ? where id = ?", connection);
@@ -224,7 +224,7 @@ namespace Weltedex.CRS_NET
         {
             OleDbConnection connection = new OleDbConnection(LanguageDatabase);
             connection.Open();
-            for (int i = 0; i < RowCount(panel, "valveAttributeText2"); i++)
+            for (int i = 0, intRows = RowCount(panel, "valveAttributeText2"); i < intRows; i++)
             {
                 Control box = c_general.FindControl("valveAttributeText2" + i, panel);
                 string reference = box.Tag.ToString();
@@ -295,7 +295,7 @@ namespace Weltedex.CRS_NET
             UpdateSecondLanguage(panel, language);
             panel.AutoScrollPosition = new Point(0, 0);
             int visibleRow = 0;
-            for (int i = 0; i < RowCount(panel, "language2"); i++)
+            for (int i = 0, intRows = RowCount(panel, "language2"); i < intRows; i++)
             {
                 Control box1 = c_general.FindControl("language1" + i, panel);
                 Control box2 = c_general.FindControl("language2" + i, panel);
