@@ -103,22 +103,68 @@ namespace WeltedexCRSNET.Tests
         }
 
         [Fact]
-        public void AvpsMenuStartsTheChosenSignalAndSpring()
+        public void AvpsTestRampsTheSignalUpAndDownAndKeepsTheTravel()
         {
             form_avpsmenu menu = new form_avpsmenu();
             menu.Show();
-            ComboBox tests = ValveManagementTests.Field<ComboBox>(menu, "cbTest");
-            ComboBox springs = ValveManagementTests.Field<ComboBox>(menu, "cbSpring");
-            tests.SelectedIndex = 1;
-            springs.SelectedIndex = 2;
-            ValveManagementTests.Click(menu, "btnStart_Click");
-            Assert.Equal(3, c_testavps.intTestType);
-            Assert.Equal(3, c_testavps.intSpringType);
-            form_testscreenavps screen = Application.OpenForms.OfType<form_testscreenavps>().Single();
-            Assert.Contains("I/P", ValveManagementTests.Field<Label>(screen, "lblTitle").Text);
-            Assert.Contains("Double acting", ValveManagementTests.Field<Label>(screen, "lblTitle").Text);
-            ValveManagementTests.Click(screen, "btnBack_Click");
+            ValveManagementTests.Field<ComboBox>(menu, "cbTest").SelectedIndex = 1;
+            ValveManagementTests.Field<ComboBox>(menu, "cbSpring").SelectedIndex = 2;
+            ValveManagementTests.Field<TextBox>(menu, "txtMinSignal").Text = "4";
+            ValveManagementTests.Field<TextBox>(menu, "txtMaxSignal").Text = "20";
+            ValveManagementTests.Field<TextBox>(menu, "txtDeviation").Text = "0.5";
+            ValveManagementTests.Field<TextBox>(menu, "txtStepSignal").Text = "200";
+            ValveManagementTests.Field<TextBox>(menu, "txtFieldPressure").Text = "4.5";
+            // Travel sensor 23: 0-100 mm, 4-20 mA, on channel 2 of the input module at address 16.
+            object range = c_registry.arraySensors.GetValue(22, 2), channel = c_registry.arraySensors.GetValue(22, 4);
+            c_registry.arraySensors.SetValue("100", 22, 2);
+            c_registry.arraySensors.SetValue("18", 22, 4);
+            string file = Path.GetTempFileName();
+            Environment.SetEnvironmentVariable("CRS_BENCH_INPUTS", file);
+            try
+            {
+                File.WriteAllText(file, "AI 16 2 4\n");
+                ValveManagementTests.Click(menu, "btnStart_Click");
+                Assert.Equal(3, c_testavps.intTestType);
+                Assert.Equal(3, c_testavps.intSpringType);
+                Assert.Equal(4f, c_testavps.floatMinSignal);
+                form_testscreenavps screen = Application.OpenForms.OfType<form_testscreenavps>().Single();
+                Assert.Contains("I/P", ValveManagementTests.Field<Label>(screen, "lblTitle").Text);
+                Assert.Contains("Double acting", ValveManagementTests.Field<Label>(screen, "lblTitle").Text);
+                Action tick = () => ValveManagementTests.Click(screen, "timer1_Tick");
+                Action next = () => ValveManagementTests.Click(screen, "btnStartTest_Click");
+                tick(); next(); tick(); next();
+                // Increase: the field pressure goes out on channel 0, the mA signal starts one
+                // deviation below the minimum (3.5 mA as 3.5 * 10 / 24 V) and rises.
+                tick();
+                Assert.Equal(5f, PACNET.ModuleRack.Output("AO", 18, 0), 3);
+                Assert.Equal(1f, PACNET.ModuleRack.Output("DO", 17, 0));
+                Assert.InRange(PACNET.ModuleRack.Output("AO", 18, 2), 1.45f, 1.6f);
+                File.WriteAllText(file, "AI 16 2 12\n");
+                System.Threading.Thread.Sleep(150);
+                tick();
+                Assert.True(PACNET.ModuleRack.Output("AO", 18, 2) > 20.5f * 10f / 24f);
+                Assert.Equal(50f, c_testavps.floatMaxTravel, 3);
+                Assert.Equal(50f, c_testavps.floatArrayMeasurements5[0], 3);
+                // Break, then the signal falls from where it stopped to below 3.5 mA.
+                tick(); next(); tick();
+                System.Threading.Thread.Sleep(300);
+                tick();
+                Assert.True(PACNET.ModuleRack.Output("AO", 18, 2) < 3.5f * 10f / 24f);
+                next(); tick();
+            }
+            finally
+            {
+                Environment.SetEnvironmentVariable("CRS_BENCH_INPUTS", null);
+                File.Delete(file);
+                c_registry.arraySensors.SetValue(range, 22, 2);
+                c_registry.arraySensors.SetValue(channel, 22, 4);
+            }
+            // The end marks the AVPS result and goes back to the menu with all outputs off.
+            Assert.True(c_avpstest.CertificateInputEnabled());
             Assert.Equal(0, c_testavps.intTestType);
+            Assert.Equal(0f, PACNET.ModuleRack.Output("AO", 18, 2));
+            Assert.Equal(0f, PACNET.ModuleRack.Output("DO", 17, 0));
+            Assert.Empty(Application.OpenForms.OfType<form_testscreenavps>());
             Application.OpenForms.OfType<form_avpsmenu>().Single().Close();
         }
     }
