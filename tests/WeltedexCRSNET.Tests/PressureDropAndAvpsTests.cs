@@ -130,6 +130,11 @@ namespace WeltedexCRSNET.Tests
                 form_testscreenavps screen = Application.OpenForms.OfType<form_testscreenavps>().Single();
                 Assert.Contains("I/P", ValveManagementTests.Field<Label>(screen, "lblTitle").Text);
                 Assert.Contains("Double acting", ValveManagementTests.Field<Label>(screen, "lblTitle").Text);
+                // Open and close drive the two outputs of the actuator against each other.
+                ValveManagementTests.Click(screen, "btnOpen_Click");
+                Assert.Equal(new[] { 1f, 0f }, new[] { PACNET.ModuleRack.Output("DO", 17, 0), PACNET.ModuleRack.Output("DO", 17, 1) });
+                ValveManagementTests.Click(screen, "btnDicht_Click");
+                Assert.Equal(new[] { 0f, 1f }, new[] { PACNET.ModuleRack.Output("DO", 17, 0), PACNET.ModuleRack.Output("DO", 17, 1) });
                 Action tick = () => ValveManagementTests.Click(screen, "timer1_Tick");
                 Action next = () => ValveManagementTests.Click(screen, "btnStartTest_Click");
                 tick(); next(); tick(); next();
