@@ -116,6 +116,21 @@ public class BaseForm :System.Windows.Forms.Form
 		}
 	}
 
+	/**
+	* <pre>
+	* The given form takes the place of this one in the main window
+	* @param form: the form to show;
+	* @return None;
+	* </pre>
+	**/
+	protected void Open(Form form)
+	{
+		// Shown before this form closes, so the MDI parent is never left without a child.
+		form.MdiParent=this.MdiParent;
+		form.Show();
+		this.Close();
+	}
+
 }
 
 } // end namespace

@@ -98,10 +98,7 @@ namespace Weltedex.CRS_NET
 			c_testavps.floatAutomaticTestFieldPressure = Convert.ToSingle(txtFieldPressure.Text);
 			c_testavps.intTestType = int.Parse(((NameValuePair)cbTest.SelectedItem).Value);
 			c_testavps.intSpringType = int.Parse(((NameValuePair)cbSpring.SelectedItem).Value);
-			form_testscreenavps testscreen = new form_testscreenavps();
-			testscreen.MdiParent = this.MdiParent;
-			testscreen.Show();
-			this.Close();
+			Open(new form_testscreenavps());
 		}
 	}
 }

@@ -48,20 +48,6 @@ namespace Weltedex.CRS_NET
 			cbTest.Items.Add(new NameValuePair(strName, testSpecification + ";" + testMedium));
 		}
 
-		/// <summary>
-		/// The first pressure sensor of the registry's sensor rows that is set up; the test
-		/// screens read the row number (1-based).
-		/// </summary>
-		internal static int GetPressureSensorRow()
-		{
-			for (int i = 1; i <= c_registry.arraySensors.GetLength(0); i++)
-			{
-				string strUnit = c_registry.arraySensors.GetValue(i - 1, 3).ToString();
-				if (c_registry.arraySensors.GetValue(i - 1, 0).ToString() != "-" && c_category.ConvertToBar(strUnit, 1) != 0) return i;
-			}
-			return 1;
-		}
-
 		protected override void StartTest()
 		{
 			if (cbTest.SelectedItem == null || !c_general.IsNumberValue(txtTestPressure.Text)) return;
@@ -71,10 +57,7 @@ namespace Weltedex.CRS_NET
 			c_test.TestMedium = (c_enum.TestMedium)Enum.Parse(typeof(c_enum.TestMedium), strTest[1]);
 			c_test.floatTestPressure = c_category.ConvertToBar(c_registry.pressureDisplayUnit, Convert.ToSingle(txtTestPressure.Text));
 			c_test.intSensorToUse = GetPressureSensorRow();
-			form_testscreen_control testscreen = new form_testscreen_control();
-			testscreen.MdiParent = this.MdiParent;
-			testscreen.Show();
-			this.Close();
+			Open(new form_testscreen_control());
 		}
 	}
 }

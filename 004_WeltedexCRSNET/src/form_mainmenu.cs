@@ -243,16 +243,6 @@ namespace Weltedex.CRS_NET
 			c_general.AdjustStandardGUI(this);
 		}
 
-		/// <summary>
-		/// The chosen screen takes the place of the menu in the main window.
-		/// </summary>
-		private void Open(Form form)
-		{
-			form.MdiParent = this.MdiParent;
-			form.Show();
-			this.Close();
-		}
-
 		private void btnValveManagement_Click(object sender, System.EventArgs e)
 		{
 			Open(new form_valvemanagement());

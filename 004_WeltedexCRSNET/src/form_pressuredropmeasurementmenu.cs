@@ -87,11 +87,8 @@ namespace Weltedex.CRS_NET
 			c_testpressuredropmeasurement.floatTestPressure = c_category.ConvertToBar(c_registry.pressureDisplayUnit, Convert.ToSingle(txtTestPressure.Text));
 			c_testpressuredropmeasurement.floatTotalTestTime = Convert.ToSingle(txtTestTime.Text);
 			c_testpressuredropmeasurement.intNrOfMeasurementPoints = 50;
-			c_testpressuredropmeasurement.intSensorToUse = form_controlvalvemenu.GetPressureSensorRow();
-			form_testscreenpressuredropmeasurement testscreen = new form_testscreenpressuredropmeasurement();
-			testscreen.MdiParent = this.MdiParent;
-			testscreen.Show();
-			this.Close();
+			c_testpressuredropmeasurement.intSensorToUse = GetPressureSensorRow();
+			Open(new form_testscreenpressuredropmeasurement());
 		}
 
 		/// <summary>
@@ -114,10 +111,7 @@ namespace Weltedex.CRS_NET
 			c_pressuredropmeasurementtest.floatArrayMeasurements1Y1 = pressures;
 			c_test.floatSetPressure = c_testpressuredropmeasurement.floatTestPressure;
 			c_general.strValveId = "0";
-			form_certificatecompletionmeasurementtest certificate = new form_certificatecompletionmeasurementtest();
-			certificate.MdiParent = this.MdiParent;
-			certificate.Show();
-			this.Close();
+			Open(new form_certificatecompletionmeasurementtest());
 		}
 	}
 }

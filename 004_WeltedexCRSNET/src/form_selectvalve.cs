@@ -154,10 +154,7 @@ namespace Weltedex.CRS_NET
 
 		private void Back()
 		{
-			form_mainmenu mainmenu = new form_mainmenu();
-			mainmenu.MdiParent = this.MdiParent;
-			mainmenu.Show();
-			this.Close();
+			Open(new form_mainmenu());
 		}
 
 		private void btnBack_Click(object sender, System.EventArgs e)
@@ -192,9 +189,7 @@ namespace Weltedex.CRS_NET
 			}
 			if (nextForm != null)
 			{
-				nextForm.MdiParent = this.MdiParent;
-				nextForm.Show();
-				this.Close();
+				Open(nextForm);
 			}
 		}
 	}

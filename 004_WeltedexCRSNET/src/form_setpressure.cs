@@ -319,10 +319,7 @@ namespace Weltedex.CRS_NET
 		private void Back()
 		{
 			timer1.Stop();
-			form_mainmenu mainmenu = new form_mainmenu();
-			mainmenu.MdiParent = this.MdiParent;
-			mainmenu.Show();
-			this.Close();
+			Open(new form_mainmenu());
 		}
 
 		private void btnBack_Click(object sender, System.EventArgs e)

@@ -137,10 +137,7 @@ namespace Weltedex.CRS_NET
 
 		private void Back()
 		{
-			form_mainmenu mainmenu = new form_mainmenu();
-			mainmenu.MdiParent = this.MdiParent;
-			mainmenu.Show();
-			this.Close();
+			Open(new form_mainmenu());
 		}
 
 		private void btnBack_Click(object sender, System.EventArgs e)
@@ -150,26 +147,17 @@ namespace Weltedex.CRS_NET
 
 		private void btnORingSettings_Click(object sender, System.EventArgs e)
 		{
-			form_oringsettings oringsettings = new form_oringsettings();
-			oringsettings.MdiParent = this.MdiParent;
-			oringsettings.Show();
-			this.Close();
+			Open(new form_oringsettings());
 		}
 
 		private void btnDeviationSettings_Click(object sender, System.EventArgs e)
 		{
-			form_deviationsettings deviationsettings = new form_deviationsettings();
-			deviationsettings.MdiParent = this.MdiParent;
-			deviationsettings.Show();
-			this.Close();
+			Open(new form_deviationsettings());
 		}
 	
 		private void btnGuiLanguageSettings_Click(object sender, System.EventArgs e)
 		{
-			form_guilanguagesettings guilanguagesettings = new form_guilanguagesettings();
-			guilanguagesettings.MdiParent = this.MdiParent;
-			guilanguagesettings.Show();
-			this.Close();
+			Open(new form_guilanguagesettings());
 		}
 	}
 }

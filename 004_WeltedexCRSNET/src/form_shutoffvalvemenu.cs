@@ -66,11 +66,8 @@ namespace Weltedex.CRS_NET
 			c_test.TestDirection = (c_enum.TestDirection)Enum.Parse(typeof(c_enum.TestDirection), strTest[2]);
 			c_test.ShutoffLeakageType = (c_enum.ShutoffLeakageType)Enum.Parse(typeof(c_enum.ShutoffLeakageType), strTest[3]);
 			c_test.floatTestPressure = c_category.ConvertToBar(c_registry.pressureDisplayUnit, Convert.ToSingle(txtTestPressure.Text));
-			c_test.intSensorToUse = form_controlvalvemenu.GetPressureSensorRow();
-			form_testscreen_shutoff testscreen = new form_testscreen_shutoff();
-			testscreen.MdiParent = this.MdiParent;
-			testscreen.Show();
-			this.Close();
+			c_test.intSensorToUse = GetPressureSensorRow();
+			Open(new form_testscreen_shutoff());
 		}
 	}
 }

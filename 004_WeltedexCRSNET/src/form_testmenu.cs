@@ -162,12 +162,23 @@ namespace Weltedex.CRS_NET
 		{
 		}
 
+		/// <summary>
+		/// The first pressure sensor of the registry's sensor rows that is set up; the test
+		/// screens read the row number (1-based).
+		/// </summary>
+		protected static int GetPressureSensorRow()
+		{
+			for (int i = 1; i <= c_registry.arraySensors.GetLength(0); i++)
+			{
+				string strUnit = c_registry.arraySensors.GetValue(i - 1, 3).ToString();
+				if (c_registry.arraySensors.GetValue(i - 1, 0).ToString() != "-" && c_category.ConvertToBar(strUnit, 1) != 0) return i;
+			}
+			return 1;
+		}
+
 		private void Back()
 		{
-			form_mainmenu mainmenu = new form_mainmenu();
-			mainmenu.MdiParent = this.MdiParent;
-			mainmenu.Show();
-			this.Close();
+			Open(new form_mainmenu());
 		}
 
 		private void btnBack_Click(object sender, System.EventArgs e)
