@@ -57,6 +57,7 @@ namespace Weltedex.CRS_NET
 			c_test.TestMedium = (c_enum.TestMedium)Enum.Parse(typeof(c_enum.TestMedium), strTest[1]);
 			c_test.floatTestPressure = c_category.ConvertToBar(c_registry.pressureDisplayUnit, Convert.ToSingle(txtTestPressure.Text));
 			c_test.intSensorToUse = GetPressureSensorRow();
+			c_test.intControlValveFlowMeterToUse = GetFlowMeterRow();
 			Open(new form_testscreen_control());
 		}
 	}

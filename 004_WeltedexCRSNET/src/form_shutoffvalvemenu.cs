@@ -67,6 +67,7 @@ namespace Weltedex.CRS_NET
 			c_test.ShutoffLeakageType = (c_enum.ShutoffLeakageType)Enum.Parse(typeof(c_enum.ShutoffLeakageType), strTest[3]);
 			c_test.floatTestPressure = c_category.ConvertToBar(c_registry.pressureDisplayUnit, Convert.ToSingle(txtTestPressure.Text));
 			c_test.intSensorToUse = GetPressureSensorRow();
+			c_test.intShutoffFlowMeterToUse = GetFlowMeterRow();
 			Open(new form_testscreen_shutoff());
 		}
 	}

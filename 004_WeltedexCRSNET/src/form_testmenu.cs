@@ -176,6 +176,19 @@ namespace Weltedex.CRS_NET
 			return 1;
 		}
 
+		/// <summary>
+		/// The first flowmeter of the sensor rows 11-14 that is set up, as the test screens'
+		/// SelectFlowMeter reads them; the test screens read the row number (1-based).
+		/// </summary>
+		protected static int GetFlowMeterRow()
+		{
+			for (int i = 11; i <= 14; i++)
+			{
+				if (c_registry.arraySensors.GetValue(i - 1, 0).ToString() != "-") return i;
+			}
+			return 11;
+		}
+
 		private void Back()
 		{
 			Open(new form_mainmenu());

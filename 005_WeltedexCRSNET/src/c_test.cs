@@ -33,7 +33,7 @@ namespace Weltedex.CRS_NET
         public static float floatTestValue1a;
         public static float floatTestValue2a;
         public static float floatTestValueBubbleDrops;
-        public static int intBubblesDropsPerMinute;
+        public static int intBubblesDropsPerMinute { get { return intBubblesPerMinute; } set { intBubblesPerMinute = value; } }
 
         public static Sensor FlowSensorToUse;
         public static Sensor PressureSensorToUse;

@@ -42,7 +42,10 @@ namespace WeltedexCRSNET.Tests
             menu.Show();
             ComboBox tests = ValveManagementTests.Field<ComboBox>(menu, "cbTest");
             Assert.Equal(new[] { "Body test - LP Air", "Seat leakage test (bubble)", "Seat leakage test (flow)" }, tests.Items.Cast<NameValuePair>().Select(t => t.Name).ToArray());
+            c_test.intBubblesDropsPerMinute = 123;
             Choose(menu, "Seat leakage test (bubble)", "4");
+            // A new test shows no rate until it counts.
+            Assert.Equal(-1, c_test.intBubblesDropsPerMinute);
             Assert.Equal(c_enum.TestSpecification.Control_SeatLeakage_Bubble, c_test.TestSpecification);
             Assert.Equal(c_enum.TestMedium.LP_Air, c_test.TestMedium);
             Assert.Equal(4f, c_test.floatTestPressure, 4);
@@ -55,6 +58,29 @@ namespace WeltedexCRSNET.Tests
             ValveManagementTests.Click(screen, "btnBack_Click");
             Assert.Equal(c_enum.TestSpecification.Unknown, c_test.TestSpecification);
             Application.OpenForms.OfType<form_controlvalvemenu>().Single().Close();
+        }
+
+        [Fact]
+        public void FlowSeatTestsStartOnTheFirstFlowmeterAndSwitchMeters()
+        {
+            form_controlvalvemenu menu = new form_controlvalvemenu();
+            menu.Show();
+            Choose(menu, "Seat leakage test (flow)", "3");
+            // Registry sensor 11 (0-500 nml/min) is the first flowmeter set up; F2 switches to
+            // sensor 12 and its valve (relay 3).
+            form_testscreen_control screen = Application.OpenForms.OfType<form_testscreen_control>().Single();
+            Assert.Equal(11, c_test.intControlValveFlowMeterToUse);
+            Press(screen, Keys.F2);
+            Assert.Equal(12, c_test.intControlValveFlowMeterToUse);
+            Assert.Equal(1f, PACNET.ModuleRack.Output("DO", 6, 3));
+            screen.Close();
+
+            // The shipped config.ini has the shut-off analog flowmeters, which offer the flow test.
+            form_shutoffvalvemenu shutoffMenu = new form_shutoffvalvemenu();
+            shutoffMenu.Show();
+            Choose(shutoffMenu, "Seat test AB - Seat leakage test (flow)", "3");
+            Assert.Equal(11, c_test.intShutoffFlowMeterToUse);
+            Application.OpenForms.OfType<form_testscreen_shutoff>().Single().Close();
         }
 
         private static void Press(Form screen, Keys key)

@@ -61,6 +61,9 @@ namespace Weltedex.CRS_NET.Classes
                 case c_enum.BasicParameters.ControlValvesAnalogFlowmeters:
                     c_general.blnVTControlValvesAnalogFlowmeters = true;
                     break;
+                case c_enum.BasicParameters.ShutoffValveAnalogFlowmeters:
+                    c_general.blnVTShutoffValvesAnalogFlowmeters = true;
+                    break;
             }
         }
         #endregion  
