@@ -13,7 +13,6 @@ namespace Weltedex.CRS_NET
 		private System.Windows.Forms.Label lblTitle;
 		private CRS_Button btnValveManagement;
 		private CRS_Button btnValveType;
-		private CRS_Button btnSelectValve;
 		private CRS_Button btnExplanation;
 		private CRS_Button btnSetPressure;
 		private CRS_Button btnControlValveMenu;
@@ -21,7 +20,6 @@ namespace Weltedex.CRS_NET
 		private CRS_Button btnShutoffValveMenu;
 		private CRS_Button btnAvpsMenu;
 		private CRS_Button btnPressureDropMeasurementMenu;
-		private CRS_Button btnCertificateCompletion;
 		private CRS_Button btnSettings;
 		private CRS_Button btnExit;
 		/// <summary>
@@ -59,7 +57,6 @@ namespace Weltedex.CRS_NET
 			this.lblTitle = new System.Windows.Forms.Label();
 			this.btnValveManagement = new CRS_Button();
 			this.btnValveType = new CRS_Button();
-			this.btnSelectValve = new CRS_Button();
 			this.btnExplanation = new CRS_Button();
 			this.btnSetPressure = new CRS_Button();
 			this.btnControlValveMenu = new CRS_Button();
@@ -67,7 +64,6 @@ namespace Weltedex.CRS_NET
 			this.btnShutoffValveMenu = new CRS_Button();
 			this.btnAvpsMenu = new CRS_Button();
 			this.btnPressureDropMeasurementMenu = new CRS_Button();
-			this.btnCertificateCompletion = new CRS_Button();
 			this.btnSettings = new CRS_Button();
 			this.btnExit = new CRS_Button();
 			this.SuspendLayout();
@@ -104,63 +100,53 @@ namespace Weltedex.CRS_NET
 			this.btnValveType.Text = "Valve type";
 			this.btnValveType.Click += new System.EventHandler(this.btnValveType_Click);
 			// 
-			// btnSelectValve
-			// 
-			this.btnSelectValve.DisplayFocusCues = false;
-			this.btnSelectValve.Location = new System.Drawing.Point(381, 240);
-			this.btnSelectValve.Name = "btnSelectValve";
-			this.btnSelectValve.Size = new System.Drawing.Size(258, 50);
-			this.btnSelectValve.TabIndex = 3;
-			this.btnSelectValve.Text = "Select valve";
-			this.btnSelectValve.Click += new System.EventHandler(this.btnSelectValve_Click);
-			// 
 			// btnExplanation
 			// 
 			this.btnExplanation.DisplayFocusCues = false;
-			this.btnExplanation.Location = new System.Drawing.Point(381, 300);
+			this.btnExplanation.Location = new System.Drawing.Point(381, 240);
 			this.btnExplanation.Name = "btnExplanation";
 			this.btnExplanation.Size = new System.Drawing.Size(258, 50);
-			this.btnExplanation.TabIndex = 4;
+			this.btnExplanation.TabIndex = 3;
 			this.btnExplanation.Text = "System instruction";
 			this.btnExplanation.Click += new System.EventHandler(this.btnExplanation_Click);
 			// 
 			// btnSetPressure
 			// 
 			this.btnSetPressure.DisplayFocusCues = false;
-			this.btnSetPressure.Location = new System.Drawing.Point(381, 360);
+			this.btnSetPressure.Location = new System.Drawing.Point(381, 300);
 			this.btnSetPressure.Name = "btnSetPressure";
 			this.btnSetPressure.Size = new System.Drawing.Size(258, 50);
-			this.btnSetPressure.TabIndex = 5;
+			this.btnSetPressure.TabIndex = 4;
 			this.btnSetPressure.Text = "Set pressure test";
 			this.btnSetPressure.Click += new System.EventHandler(this.btnSetPressure_Click);
 			// 
 			// btnControlValveMenu
 			// 
 			this.btnControlValveMenu.DisplayFocusCues = false;
-			this.btnControlValveMenu.Location = new System.Drawing.Point(381, 420);
+			this.btnControlValveMenu.Location = new System.Drawing.Point(381, 360);
 			this.btnControlValveMenu.Name = "btnControlValveMenu";
 			this.btnControlValveMenu.Size = new System.Drawing.Size(258, 50);
-			this.btnControlValveMenu.TabIndex = 6;
+			this.btnControlValveMenu.TabIndex = 5;
 			this.btnControlValveMenu.Text = "Control valve test";
 			this.btnControlValveMenu.Click += new System.EventHandler(this.btnControlValveMenu_Click);
 			// 
 			// btnShutoffValveProperties
 			// 
 			this.btnShutoffValveProperties.DisplayFocusCues = false;
-			this.btnShutoffValveProperties.Location = new System.Drawing.Point(381, 480);
+			this.btnShutoffValveProperties.Location = new System.Drawing.Point(381, 420);
 			this.btnShutoffValveProperties.Name = "btnShutoffValveProperties";
 			this.btnShutoffValveProperties.Size = new System.Drawing.Size(258, 50);
-			this.btnShutoffValveProperties.TabIndex = 7;
+			this.btnShutoffValveProperties.TabIndex = 6;
 			this.btnShutoffValveProperties.Text = "Shut off valve size";
 			this.btnShutoffValveProperties.Click += new System.EventHandler(this.btnShutoffValveProperties_Click);
 			// 
 			// btnShutoffValveMenu
 			// 
 			this.btnShutoffValveMenu.DisplayFocusCues = false;
-			this.btnShutoffValveMenu.Location = new System.Drawing.Point(381, 540);
+			this.btnShutoffValveMenu.Location = new System.Drawing.Point(381, 480);
 			this.btnShutoffValveMenu.Name = "btnShutoffValveMenu";
 			this.btnShutoffValveMenu.Size = new System.Drawing.Size(258, 50);
-			this.btnShutoffValveMenu.TabIndex = 8;
+			this.btnShutoffValveMenu.TabIndex = 7;
 			this.btnShutoffValveMenu.Text = "Shut off valve test";
 			this.btnShutoffValveMenu.Click += new System.EventHandler(this.btnShutoffValveMenu_Click);
 			// 
@@ -170,7 +156,7 @@ namespace Weltedex.CRS_NET
 			this.btnAvpsMenu.Location = new System.Drawing.Point(660, 120);
 			this.btnAvpsMenu.Name = "btnAvpsMenu";
 			this.btnAvpsMenu.Size = new System.Drawing.Size(258, 50);
-			this.btnAvpsMenu.TabIndex = 9;
+			this.btnAvpsMenu.TabIndex = 8;
 			this.btnAvpsMenu.Text = "AVPS test";
 			this.btnAvpsMenu.Click += new System.EventHandler(this.btnAvpsMenu_Click);
 			// 
@@ -180,19 +166,9 @@ namespace Weltedex.CRS_NET
 			this.btnPressureDropMeasurementMenu.Location = new System.Drawing.Point(660, 180);
 			this.btnPressureDropMeasurementMenu.Name = "btnPressureDropMeasurementMenu";
 			this.btnPressureDropMeasurementMenu.Size = new System.Drawing.Size(258, 50);
-			this.btnPressureDropMeasurementMenu.TabIndex = 10;
+			this.btnPressureDropMeasurementMenu.TabIndex = 9;
 			this.btnPressureDropMeasurementMenu.Text = "Pressure drop measurement";
 			this.btnPressureDropMeasurementMenu.Click += new System.EventHandler(this.btnPressureDropMeasurementMenu_Click);
-			// 
-			// btnCertificateCompletion
-			// 
-			this.btnCertificateCompletion.DisplayFocusCues = false;
-			this.btnCertificateCompletion.Location = new System.Drawing.Point(660, 240);
-			this.btnCertificateCompletion.Name = "btnCertificateCompletion";
-			this.btnCertificateCompletion.Size = new System.Drawing.Size(258, 50);
-			this.btnCertificateCompletion.TabIndex = 11;
-			this.btnCertificateCompletion.Text = "Certificate completion";
-			this.btnCertificateCompletion.Click += new System.EventHandler(this.btnCertificateCompletion_Click);
 			// 
 			// btnSettings
 			// 
@@ -220,7 +196,6 @@ namespace Weltedex.CRS_NET
 			this.ClientSize = new System.Drawing.Size(1020, 762);
 			this.Controls.Add(this.btnValveManagement);
 			this.Controls.Add(this.btnValveType);
-			this.Controls.Add(this.btnSelectValve);
 			this.Controls.Add(this.btnExplanation);
 			this.Controls.Add(this.btnSetPressure);
 			this.Controls.Add(this.btnControlValveMenu);
@@ -228,7 +203,6 @@ namespace Weltedex.CRS_NET
 			this.Controls.Add(this.btnShutoffValveMenu);
 			this.Controls.Add(this.btnAvpsMenu);
 			this.Controls.Add(this.btnPressureDropMeasurementMenu);
-			this.Controls.Add(this.btnCertificateCompletion);
 			this.Controls.Add(this.btnSettings);
 			this.Controls.Add(this.btnExit);
 			this.Controls.Add(this.lblTitle);
@@ -251,11 +225,6 @@ namespace Weltedex.CRS_NET
 		private void btnValveType_Click(object sender, System.EventArgs e)
 		{
 			Open(new form_selectvalvetype());
-		}
-
-		private void btnSelectValve_Click(object sender, System.EventArgs e)
-		{
-			Open(new form_selectvalve());
 		}
 
 		private void btnExplanation_Click(object sender, System.EventArgs e)
@@ -291,11 +260,6 @@ namespace Weltedex.CRS_NET
 		private void btnPressureDropMeasurementMenu_Click(object sender, System.EventArgs e)
 		{
 			Open(new form_pressuredropmeasurementmenu());
-		}
-
-		private void btnCertificateCompletion_Click(object sender, System.EventArgs e)
-		{
-			Open(new form_certificatecompletionmeasurementtest());
 		}
 
 		private void btnSettings_Click(object sender, System.EventArgs e)

@@ -70,8 +70,8 @@ namespace Weltedex.CRS_NET
 			cbTest.Items.AddRange(new object[] { new NameValuePair(c_language.GetSingleTranslation("Timed test"), "1"), new NameValuePair(c_language.GetSingleTranslation("Stopped by the user"), "0") });
 			cbTest.DisplayMember = "Name";
 			cbTest.SelectedIndex = 0;
-			// The certificate needs a finished test with measurements.
-			btnCertificate.Enabled = c_testpressuredropmeasurement.objectArrayPressuredropTest != null && c_testpressuredropmeasurement.objectArrayPressuredropTest[0] != null;
+			// The certificate needs a completed test with measurements.
+			btnCertificate.Enabled = c_testpressuredropmeasurement.objectArrayPressuredropTest != null && c_testpressuredropmeasurement.objectArrayPressuredropTest[0] != null && c_pressuredropmeasurementtest.CertificateInputEnabled();
 			cbTest.Focus();
 		}
 
@@ -100,8 +100,7 @@ namespace Weltedex.CRS_NET
 		{
 			float[] times = (float[])c_testpressuredropmeasurement.ReturnTestTimesFromArrayPD();
 			float[] pressures = (float[])c_testpressuredropmeasurement.ReturnTestPressuresFromArrayPD();
-			c_pressuredropmeasurementtest.Reset();
-			c_pressuredropmeasurementtest.objectArrayManualTest = new object[] { "True", times, pressures, c_testpressuredropmeasurement.ReturnTestPressuredropsFromArrayPD() };
+			c_pressuredropmeasurementtest.objectArrayManualTest = new object[] { c_pressuredropmeasurementtest.objectArrayManualTest[0], times, pressures, c_testpressuredropmeasurement.ReturnTestPressuredropsFromArrayPD() };
 			c_pressuredropmeasurementtest.t_totaltesttime = times[times.Length - 1];
 			c_pressuredropmeasurementtest.p_startingpressure = pressures[0];
 			c_pressuredropmeasurementtest.p_endingpressure = pressures[pressures.Length - 1];

@@ -43,6 +43,11 @@ namespace WeltedexCRSNET.Tests
             c_testpressuredropmeasurement.objectArrayPressuredropTest[0] = new PressureDropMeasurement(0f, 6f, 0f);
             c_testpressuredropmeasurement.objectArrayPressuredropTest[1] = new PressureDropMeasurement(60f, 5.9f, 0.1f);
             c_testpressuredropmeasurement.objectArrayPressuredropTest[2] = new PressureDropMeasurement(120f, 5.7f, 0.3f);
+            // A test left with Esc is not completed and gets no certificate.
+            menu = new form_pressuredropmeasurementmenu();
+            Assert.False(ValveManagementTests.Field<Button>(menu, "btnCertificate").Enabled);
+            menu.Dispose();
+            c_pressuredropmeasurementtest.objectArrayManualTest[0] = "True";
             menu = new form_pressuredropmeasurementmenu();
             menu.Show();
             Assert.True(ValveManagementTests.Field<Button>(menu, "btnCertificate").Enabled);
@@ -52,6 +57,7 @@ namespace WeltedexCRSNET.Tests
             Assert.Equal(0.3f, c_pressuredropmeasurementtest.p_totalpressuredrop, 4);
             Assert.Equal(0.0025f, c_pressuredropmeasurementtest.s_averagepressuredropsecond, 5);
             Assert.Equal(new[] { 0f, 0.1f, 0.3f }, (float[])c_pressuredropmeasurementtest.objectArrayManualTest[3]);
+            Assert.True(c_pressuredropmeasurementtest.CertificateInputEnabled());
             Application.OpenForms.OfType<form_certificatecompletionmeasurementtest>().Single().Close();
         }
 
