@@ -1,12 +1,14 @@
 // Stand-in for the National Instruments Measurement Studio UI controls that the test screens use
 // (ScatterGraph, Thermometer and their axes, plots and cursors). Plain Windows Forms controls with
 // exactly the members the screens call: they keep the data they are given (the plots' points, the
-// axis ranges, the thermometer's value) and draw it simply.
+// axis ranges, the thermometer's value) and draw it simply. An axis that is not set to Fixed follows
+// its data.
 using System;
 using System.Collections.Generic;
 using System.Collections.ObjectModel;
 using System.ComponentModel;
 using System.Drawing;
+using System.Linq;
 using System.Windows.Forms;
 
 namespace NationalInstruments.UI
@@ -71,7 +73,7 @@ namespace NationalInstruments.UI
         public Color CaptionForeColor { get; set; }
         public Divisions MajorDivisions { get; private set; } = new Divisions();
         public Divisions MinorDivisions { get; private set; } = new Divisions();
-        public AxisMode Mode { get; set; }
+        public AxisMode Mode { get; set; } = AxisMode.AutoScaleLoose;
         public Color OriginLineColor { get; set; }
         public LineStyle OriginLineStyle { get; set; }
         public bool OriginLineVisible { get; set; }
@@ -80,6 +82,21 @@ namespace NationalInstruments.UI
         {
             get { return range; }
             set { range = value; }
+        }
+
+        /// <summary>
+        /// In AutoScaleLoose the range takes in the values, widened to whole steps of the power of
+        /// ten below their span.
+        /// </summary>
+        internal void Fit(IEnumerable<float> values)
+        {
+            if (Mode != AxisMode.AutoScaleLoose || !values.Any()) return;
+            double min = values.Min(), max = values.Max();
+            double span = max > min ? max - min : Math.Max(Math.Abs(max), 1);
+            double step = Math.Pow(10, Math.Floor(Math.Log10(span)));
+            min = Math.Floor(min / step) * step;
+            max = Math.Ceiling(max / step) * step;
+            range = new Range(min, max > min ? max : min + step);
         }
 
         internal float Fraction(double value)
@@ -210,6 +227,8 @@ namespace NationalInstruments.UI.WindowsForms
             e.Graphics.DrawRectangle(Pens.Gray, area);
             if (CaptionVisible && !string.IsNullOrEmpty(Caption))
                 e.Graphics.DrawString(Caption, CaptionFont ?? Font, Brushes.Black, area.X, 0);
+            foreach (XAxis axis in XAxes) axis.Fit(Plots.Where(p => (p.XAxis ?? XAxes[0]) == axis).SelectMany(p => p.GetPoints()).Select(p => p.X));
+            foreach (YAxis axis in YAxes) axis.Fit(Plots.Where(p => (p.YAxis ?? YAxes[0]) == axis).SelectMany(p => p.GetPoints()).Select(p => p.Y));
             foreach (ScatterPlot plot in Plots)
             {
                 XAxis x = plot.XAxis ?? (XAxes.Count > 0 ? XAxes[0] : null);

@@ -59,6 +59,15 @@ namespace WeltedexCRSNET.Tests
             Assert.Equal(150.0, Convert.ToDouble(Scalar("select doorlaatmm from t_doorlaatoringopp where id = " + (maxId + 1))));
             CloseOpenForms();
 
+            // The values the settings leave out are 0, so the added size can be chosen for a test.
+            form_shutoffvalve_properties properties = new form_shutoffvalve_properties();
+            DomainUpDown sizes = ValveManagementTests.Field<DomainUpDown>(properties, "dudValveDiameter");
+            sizes.SelectedIndex = sizes.Items.IndexOf("150");
+            ValveManagementTests.Click(properties, "btnSelectValveDiameter_Click");
+            Assert.Equal("DN 150", c_test.strValveDiameter);
+            Assert.Equal(0f, c_shutoffvalvetest.maxHydrolischeDruk);
+            CloseOpenForms();
+
             form = new form_oringsettings();
             panel = ValveManagementTests.Field<Panel>(form, "panel1");
             Button delete = panel.Controls.OfType<Button>().First(b => b.Tag != null && b.Tag.ToString() == rows.ToString());
