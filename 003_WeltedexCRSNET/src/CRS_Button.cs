@@ -162,6 +162,7 @@ namespace Weltedex.CRS_NET
 			{
 				base.BackgroundImage = CRS_Small_Button_Selected_Image;
 			}
+			base.OnGotFocus(e);
 		}
 		
 		/// <summary>
@@ -181,6 +182,7 @@ namespace Weltedex.CRS_NET
 			{
 				base.BackgroundImage = CRS_Small_Button_Background_Image;
 			}
+			base.OnLeave(e);
 		}
 		
 
