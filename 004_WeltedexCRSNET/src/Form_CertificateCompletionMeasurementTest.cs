@@ -3537,6 +3537,7 @@ namespace Weltedex.CRS_NET
 				// from the field tagged "raid" + id, and a missing field stores "".
 				if(arrayRows.GetValue(intCounter, 0).ToString().Length > 2 && arrayRows.GetValue(intCounter, 0).ToString() != "s_login")
 				{
+					strTemp = "";
 					for(int intTeller2 = 0; intTeller2 <= arrayTestResults.GetUpperBound(0); intTeller2++)
 					{
 						if(arrayTestResults.GetValue(intTeller2, 0).ToString() == arrayRows.GetValue(intCounter, 0).ToString())
