@@ -87,7 +87,10 @@ namespace Weltedex.CRS_NET.Persistors
             }
             finally
             {
-                reader.Close();
+                if (reader != null)
+                {
+                    reader.Close();
+                }
                 connection.Close();
             }
             return returnCertificateData;
