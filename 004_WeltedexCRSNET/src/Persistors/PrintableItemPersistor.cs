@@ -132,6 +132,7 @@ namespace Weltedex.CRS_NET.Persistors
                 }
                 else if(criteria is PrintableItemCriteria.PrintableItemCriteriaByTestType)
                 {
+                    _ReportId = -1;
                     _TestType = (criteria as PrintableItemCriteria.PrintableItemCriteriaByTestType).TestType;
                 }
             }
@@ -157,7 +158,10 @@ namespace Weltedex.CRS_NET.Persistors
             }
             finally
             {
-                reader.Close();
+                if (reader != null)
+                {
+                    reader.Close();
+                }
                 connection.Close();
             }
             return returnPrintableItems;
