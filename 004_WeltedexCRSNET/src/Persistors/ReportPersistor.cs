@@ -138,10 +138,12 @@ namespace Weltedex.CRS_NET.Persistors
             {
                 throw new ArgumentException("Criteria object must be of type ReportCriteriaByCertificateId, ReportCriteriaByReportId or ReportCriteriaByTestTypeId.");
             }
+            _CertificateId = -1;
+            _ReportId = -1;
+            _TestTypeId = -1;
             if (!object.ReferenceEquals(criteria, null))
             {
-                // The fields keep their values between calls, so a persistor reused with a
-                // different criteria type may still match an earlier filter first.
+                // The fields are reset on each call, so only the current criteria sets a filter.
                 if(criteria is ReportCriteria.ReportCriteriaByCertificateId)
                     _CertificateId = (criteria as ReportCriteria.ReportCriteriaByCertificateId).CertificateId;
                 if (criteria is ReportCriteria.ReportCriteriaByReportId)
@@ -170,7 +172,8 @@ namespace Weltedex.CRS_NET.Persistors
             }
             finally
             {
-                reader.Close();
+                if (reader != null)
+                    reader.Close();
                 connection.Close();
             }
             return returnReportArray;
@@ -200,7 +203,8 @@ namespace Weltedex.CRS_NET.Persistors
             }
             finally
             {
-                reader.Close();
+                if (reader != null)
+                    reader.Close();
                 connection.Close();
             }
             return returnReportArray;
