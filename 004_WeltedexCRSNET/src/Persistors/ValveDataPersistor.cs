@@ -113,10 +113,10 @@ namespace Weltedex.CRS_NET.Persistors
 			
 			while (reader.Read())
 			{
-				// Add throws on a repeated attribute id, so a certificate with two tests on one
-				// valve, or two valves sharing an attribute id, makes the load fail. A DBNull
+				// A repeated attribute id, from a certificate with two tests on one valve or two
+				// valves sharing an attribute id, keeps the last value read. A DBNull
 				// value is stored as null.
-				certificates.Add( (int)reader["t_valveattribute_id"], (reader["value"] as string) );
+				certificates[(int)reader["t_valveattribute_id"]] = (reader["value"] as string);
 			}
 
 			return certificates; 
