@@ -53,6 +53,11 @@ namespace WeltedexCRSNET.Tests
             Assert.Equal("DN25", item.Inlaat);
             Assert.Equal(12.5, item.Afblaasdruk);
             Assert.True(item.Balg);
+            // Under a culture with a decimal comma the set pressure is the same.
+            System.Globalization.CultureInfo culture = System.Globalization.CultureInfo.CurrentCulture;
+            System.Globalization.CultureInfo.CurrentCulture = new System.Globalization.CultureInfo("nl-NL");
+            try { Assert.Equal(12.5, new RennevoInformationMapper().Map(items.Tables[0].Rows[0]).Afblaasdruk); }
+            finally { System.Globalization.CultureInfo.CurrentCulture = culture; }
         }
 
         [Fact]

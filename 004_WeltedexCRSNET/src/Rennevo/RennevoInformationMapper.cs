@@ -93,10 +93,10 @@ namespace Weltedex.CRS_NET.Rennevo {
                 TestMedium = row[TestMedium].ToString()
             };
 
-            // A comma decimal separator is turned into a dot, so "12,5" becomes 12.5 under a
-            // culture that uses the dot; under a comma culture "12.5" can be read as 125.
+            // A comma decimal separator is turned into a dot, so "12,5" becomes 12.5; the value
+            // is then read with the invariant culture, so the result is the same under any culture.
             try {
-                ji.Afblaasdruk = Convert.ToDouble(Regex.Replace(row[Afblaasdruk].ToString(), @",", "."));
+                ji.Afblaasdruk = Convert.ToDouble(Regex.Replace(row[Afblaasdruk].ToString(), @",", "."), System.Globalization.CultureInfo.InvariantCulture);
             } catch {
                 ji.Afblaasdruk = 0;
             }
