@@ -99,9 +99,9 @@ namespace Weltedex.CRS_NET.Persistors
             }
             finally
             {
-                // If ExecuteReader throws, reader is still null here and this call throws instead,
-                // hiding the original exception.
-                reader.Close();
+                // If ExecuteReader throws, reader is still null here, so it is closed only when set.
+                if (reader != null)
+                    reader.Close();
                 conn.Close();
             }
             return element;
