@@ -550,7 +550,7 @@ namespace Weltedex.CRS_NET
                 // with % and a value of 85, 85 < 90 matches but 85 < 81 does not, so the result is
                 // 100.
                 for (int i = intaRange.Length - 1; i >= 0; i--)
-                    if (ConvertFromBar(c_registry.applicationDisplayUnit, _floatMark) < 0.9f * intaRange[i])
+                    if (ConvertFromDefaultUnit(_strUnit, _floatMark) < 0.9f * intaRange[i])
                         intReturnMaxRange = intaRange[i];
             }
             else

@@ -460,7 +460,7 @@ namespace Weltedex.CRS_NET
             {
                 for (int i = _intMaxRangeArray.Length - 1; i >= 0; i--)
                 {
-                    if (ConvertFromBar(c_registry.pressureDisplayUnit, _floatMark) < (0.9F * _intMaxRangeArray[i]))
+                    if (ConvertFromDefaultUnit(_strUnit, _floatMark) < (0.9F * _intMaxRangeArray[i]))
                         _intRange = _intMaxRangeArray[i];
                 }
             }

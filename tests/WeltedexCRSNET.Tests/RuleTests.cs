@@ -19,6 +19,8 @@ namespace WeltedexCRSNET.Tests
             Assert.Equal(0f, c_category.ConvertToBar("furlong", 5f));
             Assert.Equal(212f, c_category.ConvertFromCelcius("F", 100f), 3);
             Assert.Equal(100f, c_category.ConvertToCelcius("F", 212f), 3);
+            Assert.Equal(273.15f, c_category.ConvertFromCelcius("K", 0f), 3);
+            Assert.Equal(0.1f, c_category.ConvertFromDefaultUnit("MPa", 1f), 4);
             Assert.Equal("1:05", c_category.ConvertSecondsToMinuteSeconds(65));
             Assert.Equal("1:01:05", c_category.ConvertSecondsToMinuteSeconds(3665));
         }
