@@ -67,7 +67,7 @@ namespace Weltedex.CRS_NET
                             break;
 
                         case 300:
-                            num = c_category.ConvertToLiterPerMinute("sccm", 50.4f);
+                            num = c_category.ConvertToLiterPerMinute("sccm", 56.4f);
                             break;
 
                         case 350:
