@@ -359,10 +359,17 @@ namespace Weltedex.CRS_NET
 				else strIndex = i.ToString();
 
 				// The sccm text is converted back to liters per minute before saving.
-				// Convert.ToSingle throws on empty or non-numeric text, and nothing here catches
-				// it.
+				// Empty or non-numeric text shows a message and nothing is saved.
 				if (i == 3)
-					strSetting += c_category.ConvertToLiterPerMinute("sccm", Convert.ToSingle(c_general.FindControl("txtDeviation" + strIndex, groupBoxDeviations).Text)).ToString();
+				{
+					float leakage;
+					if (!float.TryParse(c_general.FindControl("txtDeviation" + strIndex, groupBoxDeviations).Text, out leakage))
+					{
+						MessageBox.Show("Please enter a valid number for the max. allowed leakage.");
+						return;
+					}
+					strSetting += c_category.ConvertToLiterPerMinute("sccm", leakage).ToString();
+				}
 				else
 					strSetting += c_general.FindControl("txtDeviation" + strIndex, groupBoxDeviations).Text;
 				// Values are joined with ";" and no trailing separator, so three deviations give
