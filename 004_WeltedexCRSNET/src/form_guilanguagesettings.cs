@@ -862,6 +862,7 @@ namespace Weltedex.CRS_NET
 
         private void SetAvailableLanguages()
         {
+         cbLanguages.Items.Clear();
          foreach ( string langName in Enum.GetNames(typeof(c_enum.Language)))
          {
              if (langName != "reference")
@@ -869,8 +870,8 @@ namespace Weltedex.CRS_NET
                  // Every non-reference name is added and SelectedIndex is reset to 0 after each
                  // one, so SelectedIndexChanged fires on the first add and
                  // cbLanguages_SelectedIndexChanged loads that language into panel1. Each click on
-                 // the GUI texts button runs this again and appends the same names once more, so
-                 // duplicates pile up in the list.
+                 // the GUI texts button clears the list first and fills it again, so no duplicates
+                 // appear and the reload runs on every visit.
                  cbLanguages.Items.Add(langName);
                cbLanguages.SelectedIndex = 0;
              }
@@ -879,13 +880,14 @@ namespace Weltedex.CRS_NET
 
         private void SetAvailableLanguagesValveAttributes()
         {
+            cbLanguagesValveAttribute.Items.Clear();
             foreach (string langName in Enum.GetNames(typeof(c_enum.Language)))
             {
                 if (langName != "reference")
                 {
                     // Same pattern as SetAvailableLanguages: the first add with SelectedIndex = 0
-                    // triggers the valve attribute reload for panel3, and repeated visits to the
-                    // valve attribute screen append duplicate language names.
+                    // triggers the valve attribute reload for panel3, and each visit to the
+                    // valve attribute screen refills the cleared list without duplicates.
                     cbLanguagesValveAttribute.Items.Add(langName);
                     cbLanguagesValveAttribute.SelectedIndex = 0;
                 }
