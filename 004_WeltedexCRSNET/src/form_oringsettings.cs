@@ -473,7 +473,7 @@ namespace Weltedex.CRS_NET
 			objReader = objCommand.ExecuteReader();
 			objReader.Read();
 			// New rows take ids counting up from this maximum.
-			intMaxId = Convert.ToInt32(objReader["maxId"]);
+			intMaxId = Convert.IsDBNull(objReader["maxId"]) ? 0 : Convert.ToInt32(objReader["maxId"]);
 			objReader.Close();
 
 			objConn.Close();
@@ -505,6 +505,21 @@ namespace Weltedex.CRS_NET
 
 		private void SaveSettings()
 		{
+			// All rows that will be written must hold numbers before anything is written.
+			for (int intCheckRow=0; intCheckRow<=intRowCountZeroBased; intCheckRow++)
+			{
+				if (intCheckRow <= arrayOrings.GetUpperBound(0) && !c_general.FindControl("rec" + intCheckRow.ToString() + "0", panel1).Enabled) continue;
+				for (int intCheckCol=1; intCheckCol<=2; intCheckCol++)
+				{
+					Control objCheckBox = c_general.FindControl("rec" + intCheckRow.ToString() + intCheckCol.ToString(), panel1);
+					double dblCheckValue;
+					if (!double.TryParse(objCheckBox.Text, out dblCheckValue))
+					{
+						objCheckBox.Focus();
+						return;
+					}
+				}
+			}
 			string strSQL;
 			OleDbConnection objConn = new OleDbConnection(c_general.strNonDSN1);
 			objConn.Open();
