@@ -1867,7 +1867,7 @@ namespace Weltedex.CRS_NET
 			// The pump relay stays on only while the pressure is below the percentage of the
 			// target set by stopPressureIncreasementSecurity. Example: a 100 bar target at 95 %
 			// turns it off from 95 bar up.
-			if(c_test.floatTestValue1a < ((c_test.floatTestPressure / 100.00F) * c_registry.stopPressureIncreasementSecurity))
+			if(floatTestValueOriginal < ((c_test.floatTestPressure / 100.00F) * c_registry.stopPressureIncreasementSecurity))
 			{
 				blnPump = true;
 			}
