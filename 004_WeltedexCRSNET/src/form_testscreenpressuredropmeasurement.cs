@@ -134,6 +134,7 @@ namespace Weltedex.CRS_NET
 		private c_calibration calibration;
 		private Label label1;
 		private bool blnCalibrationSettingsLoaded;
+		private int intCalibrationChannelLoaded;
 
 		public form_testscreenpressuredropmeasurement() 
 		{
@@ -2456,9 +2457,10 @@ namespace Weltedex.CRS_NET
 			}
 
 			// Load calibration settings
-			if (!blnCalibrationSettingsLoaded)
+			if (!blnCalibrationSettingsLoaded || (intCalibrationChannelLoaded != intSensorChannel))
 			{
 				blnCalibrationSettingsLoaded = true;
+				intCalibrationChannelLoaded = intSensorChannel;
 				LoadCalibrationSettings(intSensorChannel);
 			}
 			
