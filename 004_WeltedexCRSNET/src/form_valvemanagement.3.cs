@@ -41,7 +41,7 @@ namespace Weltedex.CRS_NET
 			}
 			// The shortcut keys only act when the matching button is usable, so they cannot bypass
 			// the button state.
-			if (e.KeyCode == System.Windows.Forms.Keys.F3 && btnPrint.Enabled) //= printen
+			if (e.KeyCode == System.Windows.Forms.Keys.F3 && btnPrint.Visible && btnPrint.Enabled) //= printen
 			{
 				Print();
 			}
