@@ -155,7 +155,7 @@ namespace Weltedex.CRS_NET.Classes
             {
                 c_general.blnVTSafetyValves = true;
                 // HPGas_Liquid also enables the HP gas manual test for safety valves.
-                if (s.Medium == c_enum.TestMedium.Liquid || s.Medium == c_enum.TestMedium.HPGas_Liquid)
+                if (s.Medium == c_enum.TestMedium.HP_Gas || s.Medium == c_enum.TestMedium.HPGas_Liquid)
                 {
                     c_general.blnVTSafetyValvesManualTestHP_Gas = true;
                 }
