@@ -54,6 +54,14 @@ namespace Weltedex.CRS_NET
                 case "kPa":
                     d = ConvertFromBar("kPa", _floatValue);
                     break;
+                case "MPa":
+                    d = ConvertFromBar("MPa", _floatValue);
+                    break;
+                case "C":
+                case "F":
+                case "K":
+                    d = ConvertFromCelcius(_strUnit, _floatValue);
+                    break;
                 case "mmWC":
                     d = ConvertFromBar("mmWC", _floatValue);
                     break;
@@ -354,7 +362,7 @@ namespace Weltedex.CRS_NET
                     floatReturn = ((floatValue - 32) / 1.8F);
                     break;
                 case "K":
-                    floatReturn = (floatValue - 273.5F);
+                    floatReturn = (floatValue - 273.15F);
                     break;
             }
 
@@ -374,7 +382,7 @@ namespace Weltedex.CRS_NET
                     floatReturn = (floatValue * 1.8F) + 32;
                     break;
                 case "K":
-                    floatReturn = (floatValue + 273.5F);
+                    floatReturn = (floatValue + 273.15F);
                     break;
             }
 
