@@ -224,7 +224,7 @@ namespace Weltedex.CRS_NET
                 else
                 {
                     // $# 5 (CCEE) CCEE is the combination of the input channel bits 00 - FF, e.g. $015FF for all channels active but modules should be set accordingly
-                    string command = string.Format("${0}5{1}", iAdress, strChannelsActive);
+                    string command = string.Format("${0:X2}5{1}", iAdress, strChannelsActive);
                     byte[] response = new byte[20];
                     iRet = UART.SendCmd(hPort, MISC.AnsiString(command), response);
                 }

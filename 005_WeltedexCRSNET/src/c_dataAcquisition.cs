@@ -176,7 +176,7 @@ namespace Weltedex.CRS_NET
                 }
                 else
                 {
-                    iRet = PAC_IO.ReadCNT(hPort, PAC_IO.PAC_REMOTE_IO(DAQModulesList.GetDAQModuleForSelectedModule(c_enum.ICPDASModuleName.CounterModule2).Adress), channelNo, ref intCounter);
+                    iRet = PAC_IO.ReadCNT(hPort, PAC_IO.PAC_REMOTE_IO(DAQModulesList.GetDAQModuleForSelectedModule(c_enum.ICPDASModuleName.CounterModule2).Adress), channelNo - 2, ref intCounter);
                 }
             }
             return intCounter;
@@ -360,7 +360,7 @@ namespace Weltedex.CRS_NET
                 }
                 else
                 {
-                    string command = string.Format("${0}5{1}", iAdress, strOutput);
+                    string command = string.Format("${0:X2}5{1}", iAdress, strOutput);
                     byte[] response = new byte[20];
                     iRet = UART.SendCmd(hPort, MISC.AnsiString(command), response);
                 }
