@@ -205,9 +205,9 @@ namespace Weltedex.CRS_NET
                     _strDisplayValue = c_category.ConvertFromBar(c_registry.pressureDisplayUnit, Convert.ToSingle(_strDbValue)).ToString(c_registry.roundingPressure) + " " + c_registry.pressureDisplayUnit;
                 }
                 else if (_strApplProp.Substring(0, 2) == "l_") {
-                    // The display value is still empty at this point, so this test never matches
-                    // and leak values always get the bubbles/min suffix.
-                    if (_strDisplayValue.EndsWith("[ccm/h]")) {
+                    // Values that already carry the ccm/h unit are shown as stored; other leak
+                    // values get the bubbles/min suffix.
+                    if (_strDbValue.EndsWith("[ccm/h]")) {
                         _strDisplayValue = _strDbValue;
                     }
                     else {
@@ -263,7 +263,7 @@ namespace Weltedex.CRS_NET
                     _strDisplayValue = c_category.ConvertFromBar(c_registry.pressureDisplayUnit, Convert.ToSingle(_strDbValue)).ToString(c_registry.roundingPressure) + " " + c_registry.pressureDisplayUnit;
                 }
                 else if (_strApplProp.Substring(0, 2) == "l_") {
-                    _strDisplayValue = _strDbValue + " " + c_language.GetSingleTranslation("bubbles/min.", language);
+                    _strDisplayValue = _strDbValue.EndsWith("[ccm/h]") ? _strDbValue : _strDbValue + " " + c_language.GetSingleTranslation("bubbles/min.", language);
                 }
                 else if (_strApplProp.Substring(0, 2) == "t_") {
                     _strDisplayValue = c_category.ConvertSecondsToMinuteSeconds(Convert.ToDouble(_strDbValue));
