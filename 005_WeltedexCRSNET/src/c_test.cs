@@ -297,7 +297,7 @@ namespace Weltedex.CRS_NET
 
                             // The comparison is inclusive, so a count equal to the allowed number
                             // passes. HP_Gas and LP_Air share the bubble limit.
-                            if (intBubblesPerMinute <= SafetyValve_SeatTightness_GetAllowedBubbleLeakage(TestStandardSeatTightness))
+                            if (intBubblesPerMinute >= 0 && intBubblesPerMinute <= SafetyValve_SeatTightness_GetAllowedBubbleLeakage(TestStandardSeatTightness))
                             {
                                 blnTestResult = true;
                             }

@@ -76,6 +76,9 @@ namespace WeltedexCRSNET.Tests
             c_test.TestStandardSeatTightness = c_enum.TestStandardSeatTightness.API527_SoftSeated;
             c_test.intBubblesPerMinute = 1;
             Assert.False(c_test.GetTestResult(c_enum.TestSpecification.Safety_SeatTightness, c_enum.TestMedium.HP_Gas));
+            // A valve whose bubbles were never counted does not pass.
+            c_test.Reset();
+            Assert.False(c_test.GetTestResult(c_enum.TestSpecification.Safety_SeatTightness, c_enum.TestMedium.HP_Gas));
         }
 
         [Fact]
