@@ -166,6 +166,12 @@ namespace Weltedex.ReportGenerator
 						deltaY *= -1;
 						Reposition(control, deltaX, deltaY);
 						break;
+					case(ResizeCursorPosition.Right):
+						deltaY = 0;
+						break;
+					case(ResizeCursorPosition.Bottom):
+						deltaX = 0;
+						break;
 				}
 
 				// A negative total can make the requested size negative, and WinForms then
