@@ -85,6 +85,7 @@ namespace Weltedex.CRS_NET
 			c_pressuredropmeasurementtest.Reset();
 			c_testpressuredropmeasurement.intTestType = int.Parse(((NameValuePair)cbTest.SelectedItem).Value);
 			c_testpressuredropmeasurement.floatTestPressure = c_category.ConvertToBar(c_registry.pressureDisplayUnit, Convert.ToSingle(txtTestPressure.Text));
+			c_testpressuredropmeasurement.floatSetPressure = c_testpressuredropmeasurement.floatTestPressure;
 			c_testpressuredropmeasurement.floatTotalTestTime = Convert.ToSingle(txtTestTime.Text);
 			c_testpressuredropmeasurement.intNrOfMeasurementPoints = 50;
 			c_testpressuredropmeasurement.intSensorToUse = GetPressureSensorRow();

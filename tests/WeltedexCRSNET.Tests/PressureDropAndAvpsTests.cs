@@ -30,6 +30,8 @@ namespace WeltedexCRSNET.Tests
 
             // Registry sensor 15: 0-10 bar on channel 1 of the module at address 3, 4-20 mA.
             form_testscreenpressuredropmeasurement screen = Application.OpenForms.OfType<form_testscreenpressuredropmeasurement>().Single();
+            // The pressure axis is chosen from the set pressure, 6 bar, in the display unit mbar.
+            Assert.Equal(15000d, ValveManagementTests.Field<NationalInstruments.UI.YAxis>(screen, "yAxis1a").Range.Maximum);
             string file = Path.GetTempFileName();
             File.WriteAllText(file, "AI 3 1 13.6\n");
             Environment.SetEnvironmentVariable("CRS_BENCH_INPUTS", file);
