@@ -119,10 +119,10 @@ namespace Weltedex.CRS_NET.Persistors
 			
 			while (reader.Read())
 			{
-				// Add throws ArgumentException on a repeated key, so two rows with the same result
-				// attribute id for one certificate, for example from two tests, stop the whole
-				// load. A value that is not a string, such as DBNull, is stored as null.
-				certificates.Add( (int)reader["t_resultattribute_id"], (reader["value"] as string) );
+				// A repeated result attribute id, from a certificate with two tests on one valve,
+				// keeps the last value read. A value that is not a string, such as DBNull, is
+				// stored as null.
+				certificates[(int)reader["t_resultattribute_id"]] = (reader["value"] as string);
 			}
 
 			return certificates; 

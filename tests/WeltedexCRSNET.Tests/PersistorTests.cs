@@ -130,6 +130,32 @@ namespace WeltedexCRSNET.Tests
         }
 
         [Fact]
+        public void CertificateWithAValveTestedTwiceLoadsTheLastTest()
+        {
+            int id;
+            using (SqliteConnection connection = new SqliteConnection("Data Source=crs_2.mdb"))
+            {
+                connection.Open();
+                new SqliteCommand("insert into t_valve (name, t_valvetype_id) values ('PV-TWICE', 4)", connection).ExecuteNonQuery();
+                long valve = (long)new SqliteCommand("select last_insert_rowid()", connection).ExecuteScalar();
+                new SqliteCommand("insert into t_join_valve_valveattribute values (" + valve + ", 1, 'PV-TWICE')", connection).ExecuteNonQuery();
+                new SqliteCommand("insert into t_certificate (nr, t_report_id, testdate) values (78, 1, '2026-03-04 10:11:12')", connection).ExecuteNonQuery();
+                id = Convert.ToInt32(new SqliteCommand("select last_insert_rowid()", connection).ExecuteScalar());
+                foreach (string value in new[] { "40", "50" })
+                {
+                    new SqliteCommand("insert into t_test (t_certificate_id, t_valve_id) values (" + id + ", " + valve + ")", connection).ExecuteNonQuery();
+                    long test = (long)new SqliteCommand("select last_insert_rowid()", connection).ExecuteScalar();
+                    new SqliteCommand("insert into t_join_test_resultattribute values (" + test + ", 1, '" + value + "')", connection).ExecuteNonQuery();
+                }
+            }
+
+            HybridDictionary valveData = (HybridDictionary)new ValveDataPersistor().Load(new ValveDataPersistor.ValveDataCriteria(id));
+            HybridDictionary results = (HybridDictionary)new TestResultsPersistor().Load(new TestResultsPersistor.TestResultsCriteria(id));
+            Assert.Equal("PV-TWICE", valveData[1]);
+            Assert.Equal("50", results[1]);
+        }
+
+        [Fact]
         public void PrintableItemsOfATestTypeAndOfAReport()
         {
             HybridDictionary all = (HybridDictionary)new PrintableItemPersistor().Load(new PrintableItemCriteria.PrintableItemCriteriaByTestType(4));
