@@ -1,7 +1,6 @@
 using System;
 using System.Collections;
 using System.Collections.Specialized;
-using Mono.Data.Sqlite;
 using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
@@ -113,13 +112,7 @@ namespace WeltedexCRSNET.Tests
         [Fact]
         public void CertificateDataComesWithItsCaptionsAndDate()
         {
-            int id;
-            using (SqliteConnection connection = new SqliteConnection("Data Source=crs_2.mdb"))
-            {
-                connection.Open();
-                new SqliteCommand("insert into t_certificate (nr, t_report_id, testdate) values (77, 1, '2026-03-04 10:11:12')", connection).ExecuteNonQuery();
-                id = Convert.ToInt32(new SqliteCommand("select last_insert_rowid()", connection).ExecuteScalar());
-            }
+            int id = Convert.ToInt32(ValveManagementTests.Scalar("insert into t_certificate (nr, t_report_id, testdate) values (77, 1, '2026-03-04 10:11:12'); select last_insert_rowid()"));
 
             CertificateData data = (CertificateData)new CertificateDataPersistor().Load(new CertificateDataPersistor.CertificateDataCriteria(id));
             Assert.Equal(77, data.Nr);
@@ -132,21 +125,13 @@ namespace WeltedexCRSNET.Tests
         [Fact]
         public void CertificateWithAValveTestedTwiceLoadsTheLastTest()
         {
-            int id;
-            using (SqliteConnection connection = new SqliteConnection("Data Source=crs_2.mdb"))
+            long valve = (long)ValveManagementTests.Scalar("insert into t_valve (name, t_valvetype_id) values ('PV-TWICE', 4); select last_insert_rowid()");
+            ValveManagementTests.Scalar("insert into t_join_valve_valveattribute values (" + valve + ", 1, 'PV-TWICE')");
+            int id = Convert.ToInt32(ValveManagementTests.Scalar("insert into t_certificate (nr, t_report_id, testdate) values (78, 1, '2026-03-04 10:11:12'); select last_insert_rowid()"));
+            foreach (string value in new[] { "40", "50" })
             {
-                connection.Open();
-                new SqliteCommand("insert into t_valve (name, t_valvetype_id) values ('PV-TWICE', 4)", connection).ExecuteNonQuery();
-                long valve = (long)new SqliteCommand("select last_insert_rowid()", connection).ExecuteScalar();
-                new SqliteCommand("insert into t_join_valve_valveattribute values (" + valve + ", 1, 'PV-TWICE')", connection).ExecuteNonQuery();
-                new SqliteCommand("insert into t_certificate (nr, t_report_id, testdate) values (78, 1, '2026-03-04 10:11:12')", connection).ExecuteNonQuery();
-                id = Convert.ToInt32(new SqliteCommand("select last_insert_rowid()", connection).ExecuteScalar());
-                foreach (string value in new[] { "40", "50" })
-                {
-                    new SqliteCommand("insert into t_test (t_certificate_id, t_valve_id) values (" + id + ", " + valve + ")", connection).ExecuteNonQuery();
-                    long test = (long)new SqliteCommand("select last_insert_rowid()", connection).ExecuteScalar();
-                    new SqliteCommand("insert into t_join_test_resultattribute values (" + test + ", 1, '" + value + "')", connection).ExecuteNonQuery();
-                }
+                long test = (long)ValveManagementTests.Scalar("insert into t_test (t_certificate_id, t_valve_id) values (" + id + ", " + valve + "); select last_insert_rowid()");
+                ValveManagementTests.Scalar("insert into t_join_test_resultattribute values (" + test + ", 1, '" + value + "')");
             }
 
             HybridDictionary valveData = (HybridDictionary)new ValveDataPersistor().Load(new ValveDataPersistor.ValveDataCriteria(id));
