@@ -3236,9 +3236,9 @@ namespace Weltedex.CRS_NET
 
 		private void EnableCertificateNrObjects()
 		{
-			// The value is a row count of t_certificate, despite the alias. The next number is
-			// count + 1, so 41 rows give 42.
-			string query = "select count(*) as maxcertificateid from t_certificate";
+			// The next number follows the highest number in t_certificate; with no rows the
+			// value is empty and the first number is 1.
+			string query = "select max(nr) as maxcertificateid from t_certificate";
 			OleDbConnection connection = new OleDbConnection(c_general.strNonDSN2);
 			connection.Open();
 

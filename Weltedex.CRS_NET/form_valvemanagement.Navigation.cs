@@ -157,7 +157,7 @@ namespace Weltedex.CRS_NET
 		/// <summary>
 		/// Returns reportId unchanged if a t_report row exists with that id. Otherwise it finds a
 		/// report through the current certificate number and stores that report id on the
-		/// certificate.
+		/// certificate. When no such report is found, reportId is returned unchanged.
 		/// </summary>
 		private int CheckForExistingReportId(int reportId)
 		{
@@ -186,9 +186,13 @@ namespace Weltedex.CRS_NET
 				comm = new OleDbCommand(strSql, conn);
 				comm.Parameters.Add(new OleDbParameter("", _CertificateData.Nr));
 				reader = comm.ExecuteReader();
-				// Read() is not checked, so a certificate number with no matching valve and test
-				// makes the indexer below throw.
-				reader.Read();
+				// A certificate number with no matching valve and test keeps its report id.
+				if (!reader.Read())
+				{
+					reader.Close();
+					conn.Close();
+					return reportId;
+				}
 				// The valve type id is looked up here and then matched against
 				// t_report.t_testtype_id, so the two ids must share one key space.
 				int testtypeId = (int)reader["t_valvetype_id"];
@@ -200,7 +204,13 @@ namespace Weltedex.CRS_NET
 				comm = new OleDbCommand(strSql, conn);
 				comm.Parameters.Add(new OleDbParameter("", testtypeId.ToString()));
 				reader = comm.ExecuteReader();
-				reader.Read();
+				// A test type with no report keeps the certificate's report id.
+				if (!reader.Read())
+				{
+					reader.Close();
+					conn.Close();
+					return reportId;
+				}
 				// Only the first report found for the test type is used.
 				int id = (int)reader["id"];
 				reader.Close();

@@ -87,6 +87,8 @@ namespace WeltedexCRSNET.Tests
             c_pressuredropmeasurementtest.p_endingpressure = 2.3f;
             c_pressuredropmeasurementtest.p_totalpressuredrop = 0.1f;
             c_pressuredropmeasurementtest.t_totaltesttime = 65f;
+            // A certificate deleted earlier leaves a gap: the numbers run past the row count.
+            ValveManagementTests.Scalar("insert into t_certificate (nr, t_report_id, testdate) select count(*) + 2, 2, '2026-02-01 08:00:00' from t_certificate");
             long certificates = ValveManagementTests.Count("select count(*) from t_certificate");
 
             form_certificatecompletionmeasurementtest form = new form_certificatecompletionmeasurementtest();
@@ -104,6 +106,7 @@ namespace WeltedexCRSNET.Tests
             Assert.Equal("2.5", ValveManagementTests.Scalar("select value from t_join_valve_valveattribute where t_valveattribute_id = 2 and t_valve_id = " + valve));
             long test = ValveManagementTests.Count("select id from t_test where t_valve_id = " + valve);
             Assert.Equal(2L, ValveManagementTests.Count("select t_report_id from t_certificate where id = (select t_certificate_id from t_test where id = " + test + ")"));
+            Assert.Equal(1L, ValveManagementTests.Count("select count(*) from t_certificate where nr = (select nr from t_certificate where id = (select t_certificate_id from t_test where id = " + test + "))"));
             Assert.Equal("2.4", ValveManagementTests.Scalar("select value from t_join_test_resultattribute where t_resultattribute_id = 3 and t_test_id = " + test));
             Assert.Equal("Tight", ValveManagementTests.Scalar("select value from t_join_test_resultattribute where t_resultattribute_id = 6 and t_test_id = " + test));
         }

@@ -133,6 +133,21 @@ namespace WeltedexCRSNET.Tests
         }
 
         [Fact]
+        public void PreviewOfACertificateWhoseTemplateIsGoneNamesTheMissingTemplate()
+        {
+            c_registry.showCertificateLanguageSelection = 0;
+            // No template is left for valve type 98, so the certificate keeps its report id.
+            long valve = (long)Scalar("insert into t_valve (name, t_valvetype_id) values ('VM-NOTEMPLATE', 98); select last_insert_rowid()");
+            Scalar("insert into t_join_valve_valveattribute values (" + valve + ", 1, 'VM-NOTEMPLATE')");
+            Scalar("insert into t_certificate (nr, t_report_id, testdate) values (502, 999, '2026-02-01 08:00:00'); insert into t_test (t_certificate_id, t_valve_id) values (last_insert_rowid(), " + valve + ")");
+            form_valvemanagement form = Open();
+            Search(form, "VM-NOTEMPLATE");
+            TargetInvocationException e = Assert.Throws<TargetInvocationException>(() => Click(form, "btnPrintPreview_Click"));
+            Assert.Equal("Report not found (999).", e.InnerException.Message);
+            form.Close();
+        }
+
+        [Fact]
         public void SetPressureThatIsNoNumberIsRefused()
         {
             form_valvemanagement form = Open();
